@@ -6,7 +6,7 @@ namespace RENSAREN.Common.PXG.XHTML
     /// attribute list is therefore the only place values live.
     /// </summary>
     public class AElement :
-        XHTML.XMLUnit
+        XMLUnit
     {
         // constructors.
         public AElement()
