@@ -73,8 +73,8 @@ namespace RENSAREN.Common.PXG
                 }
                 else
                 {
-                    // A non-list top, such as the starting focus or a Data item from text(), is
-                    // returned as a one-item list.
+                    // A non-list top, such as the starting focus, is returned as a one-item list.
+                    // text() pushes a list of Data items, one per text piece.
                     list.Add(unitList.Stack.Peek());
                 }
             }
@@ -190,8 +190,7 @@ namespace RENSAREN.Common.PXG
         /// <param name="queue">The Token queue as Queue of Token objects.</param>
         private void ProcessAllPaths(XPathContext context, Token token, Queue<Token> queue)
         {
-            // A non-XMLUnit top, such as a Data item, leaves the stack unchanged so '//' then has
-            // no effect.
+            // A non-XMLUnit top leaves the stack unchanged so '//' then has no effect.
             XMLUnit focus = context.Stack.Peek() as XMLUnit;
             XMLUnitList unitList = null;
 
@@ -636,16 +635,17 @@ namespace RENSAREN.Common.PXG
                 else if (focus is XMLUnitList)
                 {
                     // For a list focus each member is tested by name and then each of its direct
-                    // children, so 'a' after '//' can match both a node and its children.
+                    // children. After '//' a child is also a member, so a unit already taken is
+                    // skipped and each match is added once, where it first comes.
                     foreach (XMLUnit currentUnit in focus.XMLNav)
                     {
-                        if (currentUnit.FullName.Equals(token.Content))
+                        if (currentUnit.FullName.Equals(token.Content) && !targets.XMLNav.Contains(currentUnit))
                         {
                             targets.Add(currentUnit);
                         }
                         foreach (XMLUnit subUnit in currentUnit.XMLNav)
                         {
-                            if (!(subUnit is PI) && subUnit.FullName.Equals(token.Content))
+                            if (!(subUnit is PI) && subUnit.FullName.Equals(token.Content) && !targets.XMLNav.Contains(subUnit))
                             {
                                 targets.Add(subUnit);
                             }
@@ -685,17 +685,19 @@ namespace RENSAREN.Common.PXG
                 XMLUnit focus = context.Stack.Peek() as XMLUnit;
                 if (focus != null)
                 {
+                    // One list is pushed holding a Data item per text piece of every unit, in
+                    // order, so the select methods read all of them from the top.
+                    XMLUnitList texts = new XMLUnitList();
                     if (focus is XMLUnitList)
                     {
                         XMLUnitList foundUnits = (XMLUnitList)focus;
                         foreach (XMLUnit currentUnit in foundUnits.XMLNav)
                         {
-                            // One Data item is pushed per text piece, so the last one pushed is
-                            // the top that the select methods read.
                             foreach (string currentText in currentUnit.TextNav)
                             {
                                 Data foundText = new Data(currentUnit);
-                                context.Stack.Push(foundText);
+                                foundText.RawValue = currentText;
+                                texts.Add(foundText);
                             }
                         }
                     }
@@ -704,9 +706,11 @@ namespace RENSAREN.Common.PXG
                         foreach (string currentText in focus.TextNav)
                         {
                             Data foundText = new Data(focus);
-                            context.Stack.Push(foundText);
+                            foundText.RawValue = currentText;
+                            texts.Add(foundText);
                         }
                     }
+                    context.Stack.Push(texts);
                 }
                 // Ignore following tokens
                 if (queue.Count < 2)
