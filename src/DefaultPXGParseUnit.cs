@@ -166,8 +166,8 @@ namespace RENSAREN.Common.PXG {
             XMLAttribute<string> version = null;
 
             // A missing part leaves a null entry in the PI. PI.ToString skips nulls because they
-            // are not attributes. Encoding is added before version here, so a parsed declaration
-            // is written with encoding before version.
+            // are not attributes. Version is added before encoding, as XML requires and as XMLPI
+            // does, so a parsed declaration is written with version first.
             if( !String.IsNullOrEmpty(source.Encoding) ) {
                 encoding = new XMLAttribute<string>("encoding", source.Encoding);
             }
@@ -176,8 +176,8 @@ namespace RENSAREN.Common.PXG {
             }
 
             pi.FullName = source.Name;
-            pi.Add(encoding);
             pi.Add(version);
+            pi.Add(encoding);
 
             return(pi);
         }

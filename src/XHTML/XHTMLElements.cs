@@ -9,8 +9,8 @@ namespace RENSAREN.Common.PXG.XHTML
     public class HTMLElement : XMLUnit
     {
         /// <summary>
-        /// Every new instance starts with this xmlns value. Parsing adds the source's own xmlns
-        /// attribute after construction.
+        /// Every new instance starts with this xmlns value. Parsing replaces it with the source's
+        /// own xmlns attribute after construction.
         /// </summary>
         public HTMLElement() : base("html", null)
         {

@@ -147,7 +147,7 @@ namespace RENSAREN.Common.PXG.XHTML
             CharacterData data = null;
             // The typed instance is chosen from the element's qualified name before any content is
             // added. This means constructor defaults, such as xmlns on html, are already present
-            // when the parsed attributes arrive.
+            // when the parsed attributes arrive, and a parsed attribute replaces them.
             item = this.GetHTMLTypedUnit(source.Name);
             foreach (object obj2 in source)
             {
@@ -185,13 +185,20 @@ namespace RENSAREN.Common.PXG.XHTML
                 Console.WriteLine("Unsupported ChildType: " + obj2.GetType().FullName);
             }
             // Namespace declarations are ordinary attributes in System.Xml, so xmlns and
-            // xmlns:prefix attributes are copied like any other attribute.
+            // xmlns:prefix attributes are copied like any other attribute. A preset attribute of
+            // the same full name is removed first, so the parsed one takes its place; matching on
+            // the full name leaves child elements and other prefixes alone.
             foreach (object obj3 in source.Attributes)
             {
                 XmlAttribute attribute = obj3 as XmlAttribute;
                 if (attribute != null)
                 {
                     XMLAttribute<string> attributeItem = this.TranslateToItem(attribute);
+                    IXMLAttribute preset = item.FindAttribute(attributeItem.FullName);
+                    if (preset != null)
+                    {
+                        item.Remove(preset);
+                    }
                     item.Add(attributeItem);
                 }
             }
