@@ -113,13 +113,12 @@ namespace RENSAREN.Common.PXG {
         }
 
         /// <summary>
-        /// Matches on BaseName but removes by FullName, so replacing "x:a" removes entries with
-        /// FullName "a", not entries with FullName "x:a". The replacement is appended at the end,
-        /// so its position changes.
+        /// Removes the named entries with the same FullName, so replacing "x:a" leaves an entry
+        /// "a" alone. The replacement is appended at the end, so its position changes.
         /// </summary>
         public IXMLContainer UpdateNamedChild(object namedChild) {
             if( namedChild != null && namedChild is INamed ) {
-                RemoveByFullname(((INamed)namedChild).BaseName);
+                RemoveByFullname(((INamed)namedChild).FullName);
                 Add(namedChild);
             }
             return(this);
