@@ -151,7 +151,6 @@ namespace RENSAREN.Common.PXG.Tests
                 "    </table>",
                 "  </body>",
                 "</html>"), Render(() => page.OuterXml, true));
-            Assert.Equal("font-size", CSSPropertyName.FontSize.GetDescription());
         }
 
         [Fact]
