@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Globalization;
 using System.IO;
-using System.Linq;
 using RENSAREN.Common.PXG.XHTML;
 using Xunit;
 
