@@ -623,8 +623,9 @@ namespace RENSAREN.Common.PXG
 
                 if (token.TokenType == TokenType.MatchAll)
                 {
-                    // A wildcard takes every direct child except processing instructions.
-                    foreach (XMLUnit current in focus.XMLNav)
+                    // A wildcard takes every direct child except processing instructions; for a
+                    // list focus, the direct children of each member.
+                    foreach (XMLUnit current in (focus is XMLUnitList ? focus.XMLNav.SelectMany(member => member.XMLNav) : focus.XMLNav))
                     {
                         if (!(current is PI))
                         {

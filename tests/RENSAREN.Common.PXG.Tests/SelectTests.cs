@@ -14,6 +14,11 @@ namespace RENSAREN.Common.PXG.Tests
             return string.Join(",", Catalog.SelectNodes(xpath).Select(n => ((XMLUnit)n).FindAttribute("id").RawValue));
         }
 
+        private static string Names(string xpath)
+        {
+            return string.Join(",", Catalog.SelectNodes(xpath).Select(n => ((XMLUnit)n).FullName));
+        }
+
         [Fact]
         public void SelectNodesAndSelectSingleNodeOnAParsedDocument()
         {
@@ -29,6 +34,9 @@ namespace RENSAREN.Common.PXG.Tests
             Assert.Equal("1,2", Ids("/catalog/book"));
             Assert.Equal(new[] { "<title>Alpha</title>", "<title>Beta</title>" }, Catalog.SelectNodes("//title").Select(n => n.ToString()));
             Assert.Equal("catalog", Assert.IsType<XMLUnit>(Assert.Single(Catalog.SelectNodes("*"))).FullName);
+            Assert.Equal("title,price", Names("//book[@id='2']/*"));
+            Assert.Equal("book,book", Names("/catalog/*"));
+            Assert.Equal("catalog,book,book,title,price,title,price", Names("//*"));
             Assert.Empty(Catalog.SelectNodes("/catalog/shelf"));
         }
 
