@@ -689,24 +689,11 @@ namespace RENSAREN.Common.PXG
                     // One list is pushed holding a Data item per text piece of every unit, in
                     // order, so the select methods read all of them from the top.
                     XMLUnitList texts = new XMLUnitList();
-                    if (focus is XMLUnitList)
+                    foreach (XMLUnit currentUnit in (focus is XMLUnitList ? focus.XMLNav : new List<XMLUnit>() { focus }))
                     {
-                        XMLUnitList foundUnits = (XMLUnitList)focus;
-                        foreach (XMLUnit currentUnit in foundUnits.XMLNav)
+                        foreach (string currentText in currentUnit.TextNav)
                         {
-                            foreach (string currentText in currentUnit.TextNav)
-                            {
-                                Data foundText = new Data(currentUnit);
-                                foundText.RawValue = currentText;
-                                texts.Add(foundText);
-                            }
-                        }
-                    }
-                    else
-                    {
-                        foreach (string currentText in focus.TextNav)
-                        {
-                            Data foundText = new Data(focus);
+                            Data foundText = new Data(currentUnit);
                             foundText.RawValue = currentText;
                             texts.Add(foundText);
                         }
