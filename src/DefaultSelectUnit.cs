@@ -433,8 +433,8 @@ namespace RENSAREN.Common.PXG
                 name = unit.Content.Substring(1);
                 attribute = one.FindAttribute(name);
 
-                // A missing attribute or child leaves both values empty; GenericCompare then
-                // returns 0, so '=' and '<=' and '>=' match elements that lack the target.
+                // A missing attribute or child leaves both values empty and matches no
+                // comparison, as in XPath.
                 if (attribute != null)
                 {
                     if (attribute.RawValue != null)
@@ -458,6 +458,11 @@ namespace RENSAREN.Common.PXG
             else
             {
                 throw new ArgumentException("The unit parameter must be an attribute or element token.");
+            }
+
+            if (attribute == null && subUnit == null)
+            {
+                return match;
             }
 
             // One comparison result serves every operator; an operator not listed below leaves

@@ -60,6 +60,7 @@ namespace RENSAREN.Common.PXG.Tests
             Assert.Equal("1", Ids("//book[price >= 10]"));
             Assert.Equal("1", Ids("//book[title < 'B']"));
             Assert.Equal("2", Ids("//book[title != 'Alpha']"));
+            Assert.Equal("book", Names("//*[@id='2']"));
         }
 
         [Theory]
