@@ -262,12 +262,15 @@ namespace RENSAREN.Common.PXG
                     }
                     // Work only with the specific index item
                     focus = context.Stack.Peek() as XMLUnitList;
-                    // An index past the end, or a non-list top, pushes nothing, so the previous
-                    // step's result stays as the answer.
-                    if (focus != null && focus.Count > 0 && indexValue < focus.Count)
+                    // An index past the end pushes an empty list; a non-list top pushes nothing, so
+                    // the previous step's result stays as the answer.
+                    if (focus != null)
                     {
                         XMLUnitList workingList = new XMLUnitList();
-                        workingList.Add(focus[indexValue]);
+                        if (indexValue < focus.Count)
+                        {
+                            workingList.Add(focus[indexValue]);
+                        }
                         context.Stack.Push(workingList);
                     }
                 }

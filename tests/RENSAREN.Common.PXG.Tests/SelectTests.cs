@@ -45,8 +45,7 @@ namespace RENSAREN.Common.PXG.Tests
         {
             Assert.Equal("2", Ids("/catalog/book[2]"));
             Assert.Equal("1", Ids("//book[0]"));
-            // An index past the end pushes nothing, so the step before it stays the result.
-            Assert.Equal("1,2", Ids("/catalog/book[5]"));
+            Assert.Empty(Catalog.SelectNodes("/catalog/book[5]"));
         }
 
         [Fact]
