@@ -102,18 +102,16 @@ namespace RENSAREN.Common.PXG
             if (unitList.Stack.Count > 0)
             {
                 temp = unitList.Stack.Peek() as XMLUnitList;
-                // The first item is used only when the list is non-empty and holds IContent;
-                // otherwise the code falls back to the stack top below.
+                // The first item is used only when the list is non-empty and holds IContent; only
+                // a non-list top falls back to the stack top below.
                 if (temp != null && temp.Count > 0 && temp[0] is IContent)
                 {
                     node = (IContent)temp[0];
                 }
-                // Note that an empty XMLUnitList on top is itself returned as the node, since the
-                // stack top is not null.
                 stackStateContent = unitList.Stack.Peek();
-                // When no first list item is available, return whatever
-                // content is on the top of the stack.
-                if (node == null && stackStateContent != null)
+                // When the top is not a list, return whatever content is on the top of the stack;
+                // an empty list gives null.
+                if (node == null && temp == null && stackStateContent != null)
                 {
                     node = stackStateContent;
                 }

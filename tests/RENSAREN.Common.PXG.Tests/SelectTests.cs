@@ -26,6 +26,7 @@ namespace RENSAREN.Common.PXG.Tests
             Assert.Equal(new[] { "Alpha", "Beta" }, Catalog.SelectNodes("/catalog/book/title/text()").Select(n => n.ToString()));
             Assert.Equal("Alpha", Catalog.SelectSingleNode("/catalog/book/title/text()").ToString());
             Assert.Equal("Beta", Catalog.SelectSingleNode("//book[@id='2']/title/text()").ToString());
+            Assert.Null(Catalog.SelectSingleNode("/catalog/shelf"));
         }
 
         [Fact]
