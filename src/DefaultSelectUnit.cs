@@ -641,18 +641,14 @@ namespace RENSAREN.Common.PXG
                 }
                 else if (focus is XMLUnitList)
                 {
-                    // For a list focus each member is tested by name and then each of its direct
-                    // children. After '//' a child is also a member, so a unit already taken is
-                    // skipped and each match is added once, where it first comes.
+                    // For a list focus the direct children of each member are tested by name, as
+                    // for a wildcard. After '//' the members are the focus and all its descendants,
+                    // so each descendant is tested once, and a member is not taken again itself.
                     foreach (XMLUnit currentUnit in focus.XMLNav)
                     {
-                        if (currentUnit.FullName.Equals(token.Content) && !targets.XMLNav.Contains(currentUnit))
-                        {
-                            targets.Add(currentUnit);
-                        }
                         foreach (XMLUnit subUnit in currentUnit.XMLNav)
                         {
-                            if (!(subUnit is PI) && subUnit.FullName.Equals(token.Content) && !targets.XMLNav.Contains(subUnit))
+                            if (!(subUnit is PI) && subUnit.FullName.Equals(token.Content))
                             {
                                 targets.Add(subUnit);
                             }

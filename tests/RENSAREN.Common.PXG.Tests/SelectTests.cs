@@ -39,6 +39,9 @@ namespace RENSAREN.Common.PXG.Tests
             Assert.Equal("book,book", Names("/catalog/*"));
             Assert.Equal("catalog,book,book,title,price,title,price", Names("//*"));
             Assert.Empty(Catalog.SelectNodes("/catalog/shelf"));
+            XMLUnit nested = XMLUnit.CreateFromString("<a><a><a/></a></a>");
+            Assert.Equal(new[] { "<a/>" }, nested.SelectNodes("/a/a/a").Select(n => n.ToString()));
+            Assert.Equal(3, nested.SelectNodes("//a").Count);
         }
 
         [Fact]
