@@ -136,10 +136,10 @@ namespace RENSAREN.Common.PXG {
                     case '"':
                         builder.Append("&quot;");
                         break;
-                    // The no-break space becomes the named entity nbsp, which is not one of XML's
-                    // predefined entities.
+                    // The no-break space becomes a numeric character reference, which XML parsers
+                    // read without a DTD.
                     case '\u00A0':
-                        builder.Append("&nbsp;");
+                        builder.Append("&#160;");
                         break;
                     default:
                         builder.Append(c);

@@ -48,14 +48,14 @@ namespace RENSAREN.Common.PXG.Tests
                 "<!DOCTYPE note SYSTEM \"note.dtd\">",
                 "<note lang=\"en&quot;\" count=\"007\" price=\"2.50\">",
                 "  <!-- c -->",
-                "  <body>a &lt; b &amp; &quot;c&quot;&nbsp;d</body>",
+                "  <body>a &lt; b &amp; &quot;c&quot;&#160;d</body>",
                 "  <![CDATA[x < y]]>",
                 "  <n>005</n>",
                 "</note>"), Render(() => root.OuterXml, true));
             Assert.Equal("<?xml version=\"1.0\" encoding=\"UTF-8\"?><!DOCTYPE note SYSTEM \"note.dtd\"><note lang=\"en&quot;\" count=\"007\" price=\"2.50\">"
-                + "<!-- c --><body>a &lt; b &amp; &quot;c&quot;&nbsp;d</body><![CDATA[x < y]]><n>005</n></note>", Render(() => root.OuterXml, false));
+                + "<!-- c --><body>a &lt; b &amp; &quot;c&quot;&#160;d</body><![CDATA[x < y]]><n>005</n></note>", Render(() => root.OuterXml, false));
             Assert.Equal(note.OuterXml, note.ToString());
-            Assert.Equal("<!-- c --><body>a &lt; b &amp; &quot;c&quot;&nbsp;d</body><![CDATA[x < y]]><n>005</n>", Render(() => note.InnerXml, false));
+            Assert.Equal("<!-- c --><body>a &lt; b &amp; &quot;c&quot;&#160;d</body><![CDATA[x < y]]><n>005</n>", Render(() => note.InnerXml, false));
             Assert.Equal("<!-- c -->a < b & \"c\"\u00A0d<![CDATA[x < y]]>5", note.InnerText);
             Assert.Equal("<!DOCTYPE html PUBLIC \"-//W3C//DTD XHTML 1.0 Strict//EN\" \"strict.dtd\">",
                 new DocType("html", DocType.PUBLIC_LOCID, "-//W3C//DTD XHTML 1.0 Strict//EN", "strict.dtd").ToString());
