@@ -14,7 +14,7 @@ namespace RENSAREN.Common.PXG.XHTML
         /// </summary>
         public HTMLElement() : base("html", null)
         {
-            this.Xmlns = "http://www.w3.org/TR/xhtml1/strict";
+            this.Xmlns = "http://www.w3.org/1999/xhtml";
         }
 
         public string Accesskey

@@ -135,7 +135,7 @@ namespace RENSAREN.Common.PXG.Tests
             Assert.Equal(string.Join(Environment.NewLine,
                 "<?xml version=\"1.0\" encoding=\"UTF-8\"?>",
                 "<!DOCTYPE html PUBLIC \"-//W3C//DTD XHTML 1.0 Strict//EN\" \"http://www.w3.org/TR/xhtml1/DTD/strict.dtd\">",
-                "<html xmlns=\"http://www.w3.org/TR/xhtml1/strict\">",
+                "<html xmlns=\"http://www.w3.org/1999/xhtml\">",
                 "  <head>",
                 "    <title>Page</title>",
                 "  </head>",
