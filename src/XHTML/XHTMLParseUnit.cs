@@ -22,6 +22,8 @@ namespace RENSAREN.Common.PXG.XHTML
             // defined only in that DTD, such as named character references, are left undefined,
             // and Load throws on them.
             document.XmlResolver = null;
+            // Whitespace between inline elements and in preformatted content is text in XHTML.
+            document.PreserveWhitespace = true;
             document.Load(reader);
             return this.TranslateToItem(document);
         }
@@ -180,8 +182,13 @@ namespace RENSAREN.Common.PXG.XHTML
                     item.Add(data);
                     continue;
                 }
-                // Entity references and whitespace nodes end up here. They are logged and left out
-                // of the element.
+                // Whitespace nodes and entity references are added as their text.
+                if (obj2 is XmlWhitespace || obj2 is XmlSignificantWhitespace || obj2 is XmlEntityReference)
+                {
+                    item.Add(((XmlNode)obj2).InnerText);
+                    continue;
+                }
+                // Processing instructions end up here. They are logged and left out of the element.
                 Console.WriteLine("Unsupported ChildType: " + obj2.GetType().FullName);
             }
             // Namespace declarations are ordinary attributes in System.Xml, so xmlns and

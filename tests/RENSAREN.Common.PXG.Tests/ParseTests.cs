@@ -68,6 +68,8 @@ namespace RENSAREN.Common.PXG.Tests
             string output = root.OuterXml;
             Assert.Contains("<html xmlns=\"http://www.w3.org/1999/xhtml\" xml:lang=\"en\">", output);
             Assert.Equal("http://www.w3.org/1999/xhtml", Load(output).DocumentElement.NamespaceURI);
+            XMLUnit spaced = XMLUnit.CreateFromString("<!DOCTYPE p [<!ENTITY me \"Me\">]><p><b>a</b> <i>b</i><pre> </pre>&me;</p>", new XHTMLParseUnit());
+            Assert.Equal("a b Me", spaced.FindXMLUnit("p").InnerText);
         }
 
         [Fact]
