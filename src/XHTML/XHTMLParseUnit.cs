@@ -554,9 +554,9 @@ namespace RENSAREN.Common.PXG.XHTML
                 attribute2 = new XMLAttribute<string>("version", source.Version, null);
             }
             pi.FullName = source.Name;
-            // Encoding is added before version, so this is the order the PI holds them in.
-            pi.Add(item);
+            // Version is added before encoding, as XML requires.
             pi.Add(attribute2);
+            pi.Add(item);
             return pi;
         }
 
