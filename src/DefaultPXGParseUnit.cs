@@ -27,17 +27,18 @@ namespace RENSAREN.Common.PXG {
         }
 
         /// <summary>
-        /// Reads the response with StreamReader, which defaults to UTF-8 unless a byte-order mark
-        /// is found. The initial empty unit is always replaced by the parse result.
+        /// Loads the response bytes, so the encoding comes from a byte-order mark or the XML
+        /// declaration, else UTF-8. The initial empty unit is always replaced by the parse result.
         /// </summary>
         public XMLUnit CreateFromURL(Uri url) {
             XMLUnit result = new XMLUnit();
             WebClient wc = new WebClient();
 
             using(Stream stream = wc.OpenRead(url.ToString())) {
-                using(StreamReader reader = new StreamReader(stream)) {
-                    result = CreateFromReader(reader);
-                }
+                XmlDocument document = new XmlDocument();
+                document.XmlResolver = null;
+                document.Load(stream);
+                result = TranslateToItem(document);
             }
 
             return(result);

@@ -52,13 +52,14 @@ namespace RENSAREN.Common.PXG.XHTML
             WebClient client = new WebClient();
             using (Stream stream = client.OpenRead(url.ToString()))
             {
-                // StreamReader uses its default UTF-8 decoding and switches encoding only when the
-                // response starts with a byte order mark. An encoding named in the XML declaration
-                // or in HTTP headers is not consulted here.
-                using (StreamReader reader = new StreamReader(stream))
-                {
-                    unit = this.CreateFromReader(reader);
-                }
+                // The bytes are loaded as they are, so the encoding comes from a byte order mark or
+                // the XML declaration, else UTF-8. An encoding named in HTTP headers is not
+                // consulted here.
+                XmlDocument document = new XmlDocument();
+                document.XmlResolver = null;
+                document.PreserveWhitespace = true;
+                document.Load(stream);
+                unit = this.TranslateToItem(document);
             }
             return unit;
         }

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Text;
 using System.Xml;
 using RENSAREN.Common.PXG.XHTML;
 using Xunit;
@@ -35,6 +36,9 @@ namespace RENSAREN.Common.PXG.Tests
                     Assert.StartsWith("<?xml version=\"1.0\" encoding=\"utf-8\"?>", unit.OuterXml);
                     Assert.Equal(expected, Load(unit.OuterXml).OuterXml);
                 }
+                File.WriteAllBytes(path, Encoding.Latin1.GetBytes("<?xml version=\"1.0\" encoding=\"ISO-8859-1\"?><a>caf\u00e9</a>"));
+                Assert.Equal("caf\u00e9", XMLUnit.CreateFromURL(new Uri(path)).FindXMLUnit("a").InnerText);
+                Assert.Equal("caf\u00e9", XMLUnit.CreateFromURL(new Uri(path), new XHTMLParseUnit()).FindXMLUnit("a").InnerText);
             }
             finally
             {
