@@ -1,6 +1,7 @@
 using RENSAREN.Common.PXG.XPath;
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 
 
@@ -549,11 +550,11 @@ namespace RENSAREN.Common.PXG
                     {
                         try
                         {
-                            // double.Parse and int.Parse use the current culture; a value that
-                            // starts with a digit but does not parse, such as "12ab", becomes an
-                            // XPathParseException.
-                            leftFloat = double.Parse(a);
-                            rightFloat = double.Parse(b);
+                            // Decimals are read with the invariant culture's '.' separator; a
+                            // value that starts with a digit but does not parse, such as "12ab",
+                            // becomes an XPathParseException.
+                            leftFloat = double.Parse(a, CultureInfo.InvariantCulture);
+                            rightFloat = double.Parse(b, CultureInfo.InvariantCulture);
 
                             result = leftFloat.CompareTo(rightFloat);
                         }
@@ -566,8 +567,7 @@ namespace RENSAREN.Common.PXG
                     {
                         try
                         {
-                            // An integer longer than int allows throws OverflowException, which is
-                            // not caught here.
+                            // An integer longer than int allows becomes an XPathParseException too.
                             leftInt = int.Parse(a);
                             rightInt = int.Parse(b);
 
@@ -576,6 +576,10 @@ namespace RENSAREN.Common.PXG
                         catch (FormatException formatException)
                         {
                             throw new XPathParseException("Invalid numeric data found.", formatException);
+                        }
+                        catch (OverflowException overflowException)
+                        {
+                            throw new XPathParseException("Invalid numeric data found.", overflowException);
                         }
                     }
                 }

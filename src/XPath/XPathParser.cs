@@ -488,10 +488,9 @@ namespace RENSAREN.Common.PXG.XPath
                 {
                     startApplyTrim = true;
                 }
-                if (startApplyTrim)
+                // A single quote character alone starts and ends with the quote, and is kept.
+                if (startApplyTrim && input.Length > 1)
                 {
-                    // A single quote character alone starts and ends with the quote; Substring(1,
-                    // -1) then throws ArgumentOutOfRangeException.
                     trimed = input.Substring(1, input.Length - 2);
                 }
             }
