@@ -32,7 +32,7 @@ namespace RENSAREN.Common.PXG {
         /// </summary>
         public XMLUnit CreateFromURL(Uri url) {
             XMLUnit result = new XMLUnit();
-            WebClient wc = new WebClient();
+            using WebClient wc = new WebClient();
 
             using(Stream stream = wc.OpenRead(url.ToString())) {
                 XmlDocument document = new XmlDocument();

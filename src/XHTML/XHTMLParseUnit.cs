@@ -49,7 +49,7 @@ namespace RENSAREN.Common.PXG.XHTML
         public XMLUnit CreateFromURL(Uri url)
         {
             XMLUnit unit = new XMLUnit();
-            WebClient client = new WebClient();
+            using WebClient client = new WebClient();
             using (Stream stream = client.OpenRead(url.ToString()))
             {
                 // The bytes are loaded as they are, so the encoding comes from a byte order mark or
