@@ -13,7 +13,7 @@ namespace RENSAREN.Common.PXG.XHTML
 			// The XML declaration is added before the DOCTYPE because children are kept in
 			// insertion order.
 			var xmlpi = new XMLPI();
-			var doctype = new DocType("html", "PUBLIC", "-//W3C//DTD XHTML 1.0 Strict//EN", "http://www.w3.org/TR/xhtml1/DTD/strict.dtd");
+			var doctype = new DocType("html", DocType.PUBLIC_LOCID, "-//W3C//DTD XHTML 1.0 Strict//EN", "http://www.w3.org/TR/xhtml1/DTD/strict.dtd");
 			this.Add(xmlpi);
 			this.Add(doctype);
 		}

@@ -71,38 +71,32 @@ namespace RENSAREN.Common.PXG.XHTML
         private XMLUnit TranslateToItem(XmlDocument source)
         {
             XMLUnit unit = new XHTMLDocument();
-            XMLUnit unit2 = null;
-            Comment item = null;
-            CharacterData data = null;
             // Enumerating an XmlDocument yields only its direct children, so nested nodes are
             // reached through the recursive element overload.
-            foreach (object obj2 in source)
+            foreach (object child in source)
             {
-                XmlElement element = obj2 as XmlElement;
+                XmlElement element = child as XmlElement;
                 if (element != null)
                 {
-                    unit2 = this.TranslateToItem(element);
-                    unit.Add(unit2);
+                    unit.Add(this.TranslateToItem(element));
                     continue;
                 }
-                XmlComment comment = obj2 as XmlComment;
+                XmlComment comment = child as XmlComment;
                 if (comment != null)
                 {
-                    item = this.TranslateToItem(comment);
-                    unit.Add(item);
+                    unit.Add(this.TranslateToItem(comment));
                     continue;
                 }
-                XmlCDataSection section = obj2 as XmlCDataSection;
+                XmlCDataSection section = child as XmlCDataSection;
                 if (section != null)
                 {
-                    data = this.TranslateToItem(section);
-                    unit.Add(data);
+                    unit.Add(this.TranslateToItem(section));
                     continue;
                 }
                 // The XML declaration, the DOCTYPE and processing instructions fall through to
                 // this line. They are written to the console and dropped, so the returned tree
                 // never holds a declaration or doctype.
-                Console.WriteLine("Unsupported ChildType: " + obj2.GetType().FullName);
+                Console.WriteLine("Unsupported ChildType: " + child.GetType().FullName);
             }
             return unit;
         }
@@ -124,19 +118,19 @@ namespace RENSAREN.Common.PXG.XHTML
         /// </summary>
         private DocType TranslateToItem(XmlDocumentType source)
         {
-            DocType type = new DocType();
-            type.Name = source.Name;
+            DocType doctype = new DocType();
+            doctype.Name = source.Name;
             if (!string.IsNullOrEmpty(source.PublicId))
             {
-                type.LocationId = "PUBLIC";
-                type.PublicPath = source.PublicId;
+                doctype.LocationId = DocType.PUBLIC_LOCID;
+                doctype.PublicPath = source.PublicId;
             }
             else
             {
-                type.LocationId = "SYSTEM";
+                doctype.LocationId = DocType.SYSTEM_LOCID;
             }
-            type.DTDFileLocation = source.SystemId;
-            return type;
+            doctype.DTDFileLocation = source.SystemId;
+            return doctype;
         }
 
         /// <summary>
@@ -144,73 +138,66 @@ namespace RENSAREN.Common.PXG.XHTML
         /// </summary>
         private XMLUnit TranslateToItem(XmlElement source)
         {
-            XMLUnit item = null;
-            XMLUnit unit2 = null;
-            Comment unit3 = null;
-            CharacterData data = null;
             // The typed instance is chosen from the element's qualified name before any content is
             // added. This means constructor defaults, such as xmlns on html, are already present
             // when the parsed attributes arrive, and a parsed attribute replaces them.
-            item = this.GetHTMLTypedUnit(source.Name);
-            foreach (object obj2 in source)
+            XMLUnit unit = this.GetHTMLTypedUnit(source.Name);
+            foreach (object child in source)
             {
                 // Text is added as a plain string, not as a node object. Adjacent text nodes that
                 // XmlDocument keeps apart stay as separate strings.
-                XmlText text = obj2 as XmlText;
+                XmlText text = child as XmlText;
                 if (text != null)
                 {
-                    item.Add(text.Value);
+                    unit.Add(text.Value);
                     continue;
                 }
-                XmlElement element = obj2 as XmlElement;
+                XmlElement element = child as XmlElement;
                 if (element != null)
                 {
-                    unit2 = this.TranslateToItem(element);
-                    item.Add(unit2);
+                    unit.Add(this.TranslateToItem(element));
                     continue;
                 }
-                XmlComment comment = obj2 as XmlComment;
+                XmlComment comment = child as XmlComment;
                 if (comment != null)
                 {
-                    unit3 = this.TranslateToItem(comment);
-                    item.Add(unit3);
+                    unit.Add(this.TranslateToItem(comment));
                     continue;
                 }
-                XmlCDataSection section = obj2 as XmlCDataSection;
+                XmlCDataSection section = child as XmlCDataSection;
                 if (section != null)
                 {
-                    data = this.TranslateToItem(section);
-                    item.Add(data);
+                    unit.Add(this.TranslateToItem(section));
                     continue;
                 }
                 // Whitespace nodes and entity references are added as their text.
-                if (obj2 is XmlWhitespace || obj2 is XmlSignificantWhitespace || obj2 is XmlEntityReference)
+                if (child is XmlWhitespace || child is XmlSignificantWhitespace || child is XmlEntityReference)
                 {
-                    item.Add(((XmlNode)obj2).InnerText);
+                    unit.Add(((XmlNode)child).InnerText);
                     continue;
                 }
                 // Processing instructions end up here. They are logged and left out of the element.
-                Console.WriteLine("Unsupported ChildType: " + obj2.GetType().FullName);
+                Console.WriteLine("Unsupported ChildType: " + child.GetType().FullName);
             }
             // Namespace declarations are ordinary attributes in System.Xml, so xmlns and
             // xmlns:prefix attributes are copied like any other attribute. A preset attribute of
             // the same full name is removed first, so the parsed one takes its place; matching on
             // the full name leaves child elements and other prefixes alone.
-            foreach (object obj3 in source.Attributes)
+            foreach (object node in source.Attributes)
             {
-                XmlAttribute attribute = obj3 as XmlAttribute;
+                XmlAttribute attribute = node as XmlAttribute;
                 if (attribute != null)
                 {
                     XMLAttribute<string> attributeItem = this.TranslateToItem(attribute);
-                    IXMLAttribute preset = item.FindAttribute(attributeItem.FullName);
+                    IXMLAttribute preset = unit.FindAttribute(attributeItem.FullName);
                     if (preset != null)
                     {
-                        item.Remove(preset);
+                        unit.Remove(preset);
                     }
-                    item.Add(attributeItem);
+                    unit.Add(attributeItem);
                 }
             }
-            return item;
+            return unit;
         }
 
         /// <summary>
@@ -527,7 +514,7 @@ namespace RENSAREN.Common.PXG.XHTML
             {
                 // The element name is kept exactly as written, including any prefix, so the
                 // generic unit still round-trips the name.
-                unit = new XMLUnit(elementName, null);
+                unit = new XMLUnit(elementName);
             }
             return unit;
         }
@@ -544,20 +531,20 @@ namespace RENSAREN.Common.PXG.XHTML
         private PI TranslateToItem(XmlDeclaration source)
         {
             PI pi = new PI();
-            XMLAttribute<string> item = null;
-            XMLAttribute<string> attribute2 = null;
+            XMLAttribute<string> encoding = null;
+            XMLAttribute<string> version = null;
             if (!string.IsNullOrEmpty(source.Encoding))
             {
-                item = new XMLAttribute<string>("encoding", source.Encoding, null);
+                encoding = new XMLAttribute<string>("encoding", source.Encoding);
             }
             if (!string.IsNullOrEmpty(source.Version))
             {
-                attribute2 = new XMLAttribute<string>("version", source.Version, null);
+                version = new XMLAttribute<string>("version", source.Version);
             }
             pi.FullName = source.Name;
             // Version is added before encoding, as XML requires.
-            pi.Add(attribute2);
-            pi.Add(item);
+            pi.Add(version);
+            pi.Add(encoding);
             return pi;
         }
 
