@@ -52,7 +52,7 @@ namespace RENSAREN.Common.PXG
             List<IContent> list = new List<IContent>();
             // The cast throws InvalidCastException when context is not an XPathContext; a null
             // context passes the cast and fails later when its stack is read.
-            XPathContext unitList = (XPathContext)context;
+            XPathContext xpathContext = (XPathContext)context;
             XMLUnitList tempList = null;
 
             // Parse raises MainParse, which pushes results onto the context stack; the stack is
@@ -61,11 +61,11 @@ namespace RENSAREN.Common.PXG
 
             // Check how many matches there are, if the parser has processed the stack correctly
             // there should be a single IContent item on the stack.
-            if (unitList.Stack.Count > 0)
+            if (xpathContext.Stack.Count > 0)
             {
                 // The top of the stack is the last result pushed, so the final path step decides
                 // the answer.
-                tempList = unitList.Stack.Peek() as XMLUnitList;
+                tempList = xpathContext.Stack.Peek() as XMLUnitList;
                 if (tempList != null)
                 {
                     // The returned list is the ContentList of the list on the stack, not a copy,
@@ -76,7 +76,7 @@ namespace RENSAREN.Common.PXG
                 {
                     // A non-list top, such as the starting focus, is returned as a one-item list.
                     // text() pushes a list of Data items, one per text piece.
-                    list.Add(unitList.Stack.Peek());
+                    list.Add(xpathContext.Stack.Peek());
                 }
             }
 
@@ -92,7 +92,7 @@ namespace RENSAREN.Common.PXG
         public IContent SelectSingleNode(object context, string selectSpec)
         {
             IContent node = null;
-            XPathContext unitList = (XPathContext)context;
+            XPathContext xpathContext = (XPathContext)context;
             XMLUnitList temp = null;
             IContent stackStateContent = null;
 
@@ -100,16 +100,16 @@ namespace RENSAREN.Common.PXG
 
             // Check how many matches there are, if the parser has processed the
             // stack correctly there should be a single IContent item on the stack.
-            if (unitList.Stack.Count > 0)
+            if (xpathContext.Stack.Count > 0)
             {
-                temp = unitList.Stack.Peek() as XMLUnitList;
+                temp = xpathContext.Stack.Peek() as XMLUnitList;
                 // The first item is used only when the list is non-empty and holds IContent; only
                 // a non-list top falls back to the stack top below.
                 if (temp != null && temp.Count > 0 && temp[0] is IContent)
                 {
                     node = (IContent)temp[0];
                 }
-                stackStateContent = unitList.Stack.Peek();
+                stackStateContent = xpathContext.Stack.Peek();
                 // When the top is not a list, return whatever content is on the top of the stack;
                 // an empty list gives null.
                 if (node == null && temp == null && stackStateContent != null)
@@ -131,13 +131,13 @@ namespace RENSAREN.Common.PXG
             List<Token> tokens = e.Tokens;
             // The as-cast gives null for a foreign context, which would throw
             // NullReferenceException on the next stack access.
-            XPathContext unitList = e.Context as XPathContext;
+            XPathContext xpathContext = e.Context as XPathContext;
 
             // Convert to a queue to prevent token array out of range error
             Queue<Token> queue = new Queue<Token>(tokens);
 
             // Push the current focus on the stack to begin the selection
-            unitList.Stack.Push(unitList.Focus);
+            xpathContext.Stack.Push(xpathContext.Focus);
 
             // Iterate the tokens and dispatch for the correct selection action
             while (queue.Count > 0)
@@ -147,21 +147,21 @@ namespace RENSAREN.Common.PXG
                 switch (token.TokenType)
                 {
                     case TokenType.AllPaths:
-                        ProcessAllPaths(unitList, token, queue);
+                        ProcessAllPaths(xpathContext, token, queue);
                         break;
                     case TokenType.ElementIdentifier:
-                        ProcessElementIdentifierSelection(unitList, token, queue);
+                        ProcessElementIdentifierSelection(xpathContext, token, queue);
                         break;
                     case TokenType.MatchAll:
                         // A wildcard shares the element handler, which checks the token type to
                         // take every non-PI child.
-                        ProcessElementIdentifierSelection(unitList, token, queue);
+                        ProcessElementIdentifierSelection(xpathContext, token, queue);
                         break;
                     case TokenType.FunctionIdentifier:
-                        ProcessFunctionIdentifier(unitList, token, queue);
+                        ProcessFunctionIdentifier(xpathContext, token, queue);
                         break;
                     case TokenType.StartPredicate:
-                        ProcessPredicate(unitList, token, queue);
+                        ProcessPredicate(xpathContext, token, queue);
                         break;
                     // Separators, '..', '.' and attributes outside a predicate change nothing on
                     // the stack; the next step works from the current top.
