@@ -20,21 +20,21 @@ namespace RENSAREN.Common.PXG.XHTML
             // look the same to callers.
             get
             {
-                string _r = null;
-                XMLAttribute<string> _buffer = this.FindAttribute("accesskey") as XMLAttribute<string>;
-                if (_buffer != null)
+                string result = null;
+                XMLAttribute<string> attr = this.FindAttribute("accesskey") as XMLAttribute<string>;
+                if (attr != null)
                 {
-                    _r = _buffer.Value;
+                    result = attr.Value;
                 }
 
-                return _r;
+                return result;
             }
             set
             {
                 // Every set builds a fresh attribute and hands the value on unchecked, null
                 // included. Access key length or content is not validated here.
-                XMLAttribute<string> _buffer = new XMLAttribute<string>("accesskey", value);
-                this.UpdateAttribute(_buffer);
+                XMLAttribute<string> attr = new XMLAttribute<string>("accesskey", value);
+                this.UpdateAttribute(attr);
             }
         }
 
@@ -47,19 +47,19 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                string _r = null;
-                XMLAttribute<string> _buffer = this.FindAttribute("class") as XMLAttribute<string>;
-                if (_buffer != null)
+                string result = null;
+                XMLAttribute<string> attr = this.FindAttribute("class") as XMLAttribute<string>;
+                if (attr != null)
                 {
-                    _r = _buffer.Value;
+                    result = attr.Value;
                 }
 
-                return _r;
+                return result;
             }
             set
             {
-                XMLAttribute<string> _buffer = new XMLAttribute<string>("class", value);
-                this.UpdateAttribute(_buffer);
+                XMLAttribute<string> attr = new XMLAttribute<string>("class", value);
+                this.UpdateAttribute(attr);
             }
         }
 
@@ -71,19 +71,19 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                string _r = null;
-                XMLAttribute<string> _buffer = this.FindAttribute("dir") as XMLAttribute<string>;
-                if (_buffer != null)
+                string result = null;
+                XMLAttribute<string> attr = this.FindAttribute("dir") as XMLAttribute<string>;
+                if (attr != null)
                 {
-                    _r = _buffer.Value;
+                    result = attr.Value;
                 }
 
-                return _r;
+                return result;
             }
             set
             {
-                XMLAttribute<string> _buffer = new XMLAttribute<string>("dir", value);
-                this.UpdateAttribute(_buffer);
+                XMLAttribute<string> attr = new XMLAttribute<string>("dir", value);
+                this.UpdateAttribute(attr);
             }
         }
 
@@ -95,19 +95,19 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                string _r = null;
-                XMLAttribute<string> _buffer = this.FindAttribute("id") as XMLAttribute<string>;
-                if (_buffer != null)
+                string result = null;
+                XMLAttribute<string> attr = this.FindAttribute("id") as XMLAttribute<string>;
+                if (attr != null)
                 {
-                    _r = _buffer.Value;
+                    result = attr.Value;
                 }
 
-                return _r;
+                return result;
             }
             set
             {
-                XMLAttribute<string> _buffer = new XMLAttribute<string>("id", value);
-                this.UpdateAttribute(_buffer);
+                XMLAttribute<string> attr = new XMLAttribute<string>("id", value);
+                this.UpdateAttribute(attr);
             }
         }
 
@@ -119,19 +119,19 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                string _r = null;
-                XMLAttribute<string> _buffer = this.FindAttribute("onblur") as XMLAttribute<string>;
-                if (_buffer != null)
+                string result = null;
+                XMLAttribute<string> attr = this.FindAttribute("onblur") as XMLAttribute<string>;
+                if (attr != null)
                 {
-                    _r = _buffer.Value;
+                    result = attr.Value;
                 }
 
-                return _r;
+                return result;
             }
             set
             {
-                XMLAttribute<string> _buffer = new XMLAttribute<string>("onblur", value);
-                this.UpdateAttribute(_buffer);
+                XMLAttribute<string> attr = new XMLAttribute<string>("onblur", value);
+                this.UpdateAttribute(attr);
             }
         }
 
@@ -139,19 +139,19 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                string _r = null;
-                XMLAttribute<string> _buffer = this.FindAttribute("onclick") as XMLAttribute<string>;
-                if (_buffer != null)
+                string result = null;
+                XMLAttribute<string> attr = this.FindAttribute("onclick") as XMLAttribute<string>;
+                if (attr != null)
                 {
-                    _r = _buffer.Value;
+                    result = attr.Value;
                 }
 
-                return _r;
+                return result;
             }
             set
             {
-                XMLAttribute<string> _buffer = new XMLAttribute<string>("onclick", value);
-                this.UpdateAttribute(_buffer);
+                XMLAttribute<string> attr = new XMLAttribute<string>("onclick", value);
+                this.UpdateAttribute(attr);
             }
         }
 
@@ -159,19 +159,19 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                string _r = null;
-                XMLAttribute<string> _buffer = this.FindAttribute("ondblclick") as XMLAttribute<string>;
-                if (_buffer != null)
+                string result = null;
+                XMLAttribute<string> attr = this.FindAttribute("ondblclick") as XMLAttribute<string>;
+                if (attr != null)
                 {
-                    _r = _buffer.Value;
+                    result = attr.Value;
                 }
 
-                return _r;
+                return result;
             }
             set
             {
-                XMLAttribute<string> _buffer = new XMLAttribute<string>("ondblclick", value);
-                this.UpdateAttribute(_buffer);
+                XMLAttribute<string> attr = new XMLAttribute<string>("ondblclick", value);
+                this.UpdateAttribute(attr);
             }
         }
 
@@ -179,19 +179,19 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                string _r = null;
-                XMLAttribute<string> _buffer = this.FindAttribute("onfocus") as XMLAttribute<string>;
-                if (_buffer != null)
+                string result = null;
+                XMLAttribute<string> attr = this.FindAttribute("onfocus") as XMLAttribute<string>;
+                if (attr != null)
                 {
-                    _r = _buffer.Value;
+                    result = attr.Value;
                 }
 
-                return _r;
+                return result;
             }
             set
             {
-                XMLAttribute<string> _buffer = new XMLAttribute<string>("onfocus", value);
-                this.UpdateAttribute(_buffer);
+                XMLAttribute<string> attr = new XMLAttribute<string>("onfocus", value);
+                this.UpdateAttribute(attr);
             }
         }
 
@@ -199,19 +199,19 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                string _r = null;
-                XMLAttribute<string> _buffer = this.FindAttribute("onkeydown") as XMLAttribute<string>;
-                if (_buffer != null)
+                string result = null;
+                XMLAttribute<string> attr = this.FindAttribute("onkeydown") as XMLAttribute<string>;
+                if (attr != null)
                 {
-                    _r = _buffer.Value;
+                    result = attr.Value;
                 }
 
-                return _r;
+                return result;
             }
             set
             {
-                XMLAttribute<string> _buffer = new XMLAttribute<string>("onkeydown", value);
-                this.UpdateAttribute(_buffer);
+                XMLAttribute<string> attr = new XMLAttribute<string>("onkeydown", value);
+                this.UpdateAttribute(attr);
             }
         }
 
@@ -219,19 +219,19 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                string _r = null;
-                XMLAttribute<string> _buffer = this.FindAttribute("onkeypress") as XMLAttribute<string>;
-                if (_buffer != null)
+                string result = null;
+                XMLAttribute<string> attr = this.FindAttribute("onkeypress") as XMLAttribute<string>;
+                if (attr != null)
                 {
-                    _r = _buffer.Value;
+                    result = attr.Value;
                 }
 
-                return _r;
+                return result;
             }
             set
             {
-                XMLAttribute<string> _buffer = new XMLAttribute<string>("onkeypress", value);
-                this.UpdateAttribute(_buffer);
+                XMLAttribute<string> attr = new XMLAttribute<string>("onkeypress", value);
+                this.UpdateAttribute(attr);
             }
         }
 
@@ -239,19 +239,19 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                string _r = null;
-                XMLAttribute<string> _buffer = this.FindAttribute("onkeyup") as XMLAttribute<string>;
-                if (_buffer != null)
+                string result = null;
+                XMLAttribute<string> attr = this.FindAttribute("onkeyup") as XMLAttribute<string>;
+                if (attr != null)
                 {
-                    _r = _buffer.Value;
+                    result = attr.Value;
                 }
 
-                return _r;
+                return result;
             }
             set
             {
-                XMLAttribute<string> _buffer = new XMLAttribute<string>("onkeyup", value);
-                this.UpdateAttribute(_buffer);
+                XMLAttribute<string> attr = new XMLAttribute<string>("onkeyup", value);
+                this.UpdateAttribute(attr);
             }
         }
 
@@ -259,19 +259,19 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                string _r = null;
-                XMLAttribute<string> _buffer = this.FindAttribute("onmousedown") as XMLAttribute<string>;
-                if (_buffer != null)
+                string result = null;
+                XMLAttribute<string> attr = this.FindAttribute("onmousedown") as XMLAttribute<string>;
+                if (attr != null)
                 {
-                    _r = _buffer.Value;
+                    result = attr.Value;
                 }
 
-                return _r;
+                return result;
             }
             set
             {
-                XMLAttribute<string> _buffer = new XMLAttribute<string>("onmousedown", value);
-                this.UpdateAttribute(_buffer);
+                XMLAttribute<string> attr = new XMLAttribute<string>("onmousedown", value);
+                this.UpdateAttribute(attr);
             }
         }
 
@@ -279,19 +279,19 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                string _r = null;
-                XMLAttribute<string> _buffer = this.FindAttribute("onmousemove") as XMLAttribute<string>;
-                if (_buffer != null)
+                string result = null;
+                XMLAttribute<string> attr = this.FindAttribute("onmousemove") as XMLAttribute<string>;
+                if (attr != null)
                 {
-                    _r = _buffer.Value;
+                    result = attr.Value;
                 }
 
-                return _r;
+                return result;
             }
             set
             {
-                XMLAttribute<string> _buffer = new XMLAttribute<string>("onmousemove", value);
-                this.UpdateAttribute(_buffer);
+                XMLAttribute<string> attr = new XMLAttribute<string>("onmousemove", value);
+                this.UpdateAttribute(attr);
             }
         }
 
@@ -299,19 +299,19 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                string _r = null;
-                XMLAttribute<string> _buffer = this.FindAttribute("onmouseout") as XMLAttribute<string>;
-                if (_buffer != null)
+                string result = null;
+                XMLAttribute<string> attr = this.FindAttribute("onmouseout") as XMLAttribute<string>;
+                if (attr != null)
                 {
-                    _r = _buffer.Value;
+                    result = attr.Value;
                 }
 
-                return _r;
+                return result;
             }
             set
             {
-                XMLAttribute<string> _buffer = new XMLAttribute<string>("onmouseout", value);
-                this.UpdateAttribute(_buffer);
+                XMLAttribute<string> attr = new XMLAttribute<string>("onmouseout", value);
+                this.UpdateAttribute(attr);
             }
         }
 
@@ -319,19 +319,19 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                string _r = null;
-                XMLAttribute<string> _buffer = this.FindAttribute("onmouseover") as XMLAttribute<string>;
-                if (_buffer != null)
+                string result = null;
+                XMLAttribute<string> attr = this.FindAttribute("onmouseover") as XMLAttribute<string>;
+                if (attr != null)
                 {
-                    _r = _buffer.Value;
+                    result = attr.Value;
                 }
 
-                return _r;
+                return result;
             }
             set
             {
-                XMLAttribute<string> _buffer = new XMLAttribute<string>("onmouseover", value);
-                this.UpdateAttribute(_buffer);
+                XMLAttribute<string> attr = new XMLAttribute<string>("onmouseover", value);
+                this.UpdateAttribute(attr);
             }
         }
 
@@ -339,19 +339,19 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                string _r = null;
-                XMLAttribute<string> _buffer = this.FindAttribute("onmouseup") as XMLAttribute<string>;
-                if (_buffer != null)
+                string result = null;
+                XMLAttribute<string> attr = this.FindAttribute("onmouseup") as XMLAttribute<string>;
+                if (attr != null)
                 {
-                    _r = _buffer.Value;
+                    result = attr.Value;
                 }
 
-                return _r;
+                return result;
             }
             set
             {
-                XMLAttribute<string> _buffer = new XMLAttribute<string>("onmouseup", value);
-                this.UpdateAttribute(_buffer);
+                XMLAttribute<string> attr = new XMLAttribute<string>("onmouseup", value);
+                this.UpdateAttribute(attr);
             }
         }
 
@@ -364,19 +364,19 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                string _r = null;
-                XMLAttribute<string> _buffer = this.FindAttribute("style") as XMLAttribute<string>;
-                if (_buffer != null)
+                string result = null;
+                XMLAttribute<string> attr = this.FindAttribute("style") as XMLAttribute<string>;
+                if (attr != null)
                 {
-                    _r = _buffer.Value;
+                    result = attr.Value;
                 }
 
-                return _r;
+                return result;
             }
             set
             {
-                XMLAttribute<string> _buffer = new XMLAttribute<string>("style", value);
-                this.UpdateAttribute(_buffer);
+                XMLAttribute<string> attr = new XMLAttribute<string>("style", value);
+                this.UpdateAttribute(attr);
             }
         }
 
@@ -388,19 +388,19 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                string _r = null;
-                XMLAttribute<string> _buffer = this.FindAttribute("tabindex") as XMLAttribute<string>;
-                if (_buffer != null)
+                string result = null;
+                XMLAttribute<string> attr = this.FindAttribute("tabindex") as XMLAttribute<string>;
+                if (attr != null)
                 {
-                    _r = _buffer.Value;
+                    result = attr.Value;
                 }
 
-                return _r;
+                return result;
             }
             set
             {
-                XMLAttribute<string> _buffer = new XMLAttribute<string>("tabindex", value);
-                this.UpdateAttribute(_buffer);
+                XMLAttribute<string> attr = new XMLAttribute<string>("tabindex", value);
+                this.UpdateAttribute(attr);
             }
         }
 
@@ -408,19 +408,19 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                string _r = null;
-                XMLAttribute<string> _buffer = this.FindAttribute("title") as XMLAttribute<string>;
-                if (_buffer != null)
+                string result = null;
+                XMLAttribute<string> attr = this.FindAttribute("title") as XMLAttribute<string>;
+                if (attr != null)
                 {
-                    _r = _buffer.Value;
+                    result = attr.Value;
                 }
 
-                return _r;
+                return result;
             }
             set
             {
-                XMLAttribute<string> _buffer = new XMLAttribute<string>("title", value);
-                this.UpdateAttribute(_buffer);
+                XMLAttribute<string> attr = new XMLAttribute<string>("title", value);
+                this.UpdateAttribute(attr);
             }
         }
 
@@ -432,19 +432,19 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                string _r = null;
-                XMLAttribute<string> _buffer = this.FindAttribute("xml:lang") as XMLAttribute<string>;
-                if (_buffer != null)
+                string result = null;
+                XMLAttribute<string> attr = this.FindAttribute("xml:lang") as XMLAttribute<string>;
+                if (attr != null)
                 {
-                    _r = _buffer.Value;
+                    result = attr.Value;
                 }
 
-                return _r;
+                return result;
             }
             set
             {
-                XMLAttribute<string> _buffer = new XMLAttribute<string>("xml:lang", value);
-                this.UpdateAttribute(_buffer);
+                XMLAttribute<string> attr = new XMLAttribute<string>("xml:lang", value);
+                this.UpdateAttribute(attr);
             }
         }
 
@@ -457,19 +457,19 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                StyleItem _r = null;
-                XMLAttribute<StyleItem> _buffer = this.FindAttribute("style") as XMLAttribute<StyleItem>;
-                if (_buffer != null)
+                StyleItem result = null;
+                XMLAttribute<StyleItem> attr = this.FindAttribute("style") as XMLAttribute<StyleItem>;
+                if (attr != null)
                 {
-                    _r = _buffer.Value;
+                    result = attr.Value;
                 }
 
-                return _r;
+                return result;
             }
             set
             {
-                XMLAttribute<StyleItem> _buffer = new XMLAttribute<StyleItem>("style", value);
-                this.UpdateAttribute(_buffer);
+                XMLAttribute<StyleItem> attr = new XMLAttribute<StyleItem>("style", value);
+                this.UpdateAttribute(attr);
             }
         }
     }

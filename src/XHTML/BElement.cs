@@ -21,10 +21,10 @@ namespace RENSAREN.Common.PXG.XHTML
                 // The as-cast yields null when no accesskey attribute exists. It also yields null
                 // when one exists with a type other than string. A null return cannot tell these
                 // two cases apart.
-                XMLAttribute<string> pV = FindAttribute("accesskey") as XMLAttribute<string>;
-                if (pV != null)
+                XMLAttribute<string> attr = FindAttribute("accesskey") as XMLAttribute<string>;
+                if (attr != null)
                 {
-                    ret = pV.Value;
+                    ret = attr.Value;
                 }
                 return ret;
             }
@@ -33,8 +33,8 @@ namespace RENSAREN.Common.PXG.XHTML
                 // The value is passed on unchecked, null included. A new attribute object is built
                 // on every set, and what becomes of an earlier accesskey is left to
                 // UpdateAttribute.
-                XMLAttribute<string> pV = new XMLAttribute<string>("accesskey", value);
-                this.UpdateAttribute(pV);
+                XMLAttribute<string> attr = new XMLAttribute<string>("accesskey", value);
+                this.UpdateAttribute(attr);
             }
         }
         /// <summary>
@@ -46,18 +46,18 @@ namespace RENSAREN.Common.PXG.XHTML
             get
             {
                 string ret = null;
-                XMLAttribute<string> pV = FindAttribute("class") as XMLAttribute<string>;
-                if (pV != null)
+                XMLAttribute<string> attr = FindAttribute("class") as XMLAttribute<string>;
+                if (attr != null)
                 {
-                    ret = pV.Value;
+                    ret = attr.Value;
                 }
                 return ret;
             }
 
             set
             {
-                XMLAttribute<string> pV = new XMLAttribute<string>("class", value);
-                this.UpdateAttribute(pV);
+                XMLAttribute<string> attr = new XMLAttribute<string>("class", value);
+                this.UpdateAttribute(attr);
             }
         }
         public string Dir
@@ -65,18 +65,18 @@ namespace RENSAREN.Common.PXG.XHTML
             get
             {
                 string ret = null;
-                XMLAttribute<string> pV = FindAttribute("dir") as XMLAttribute<string>;
-                if (pV != null)
+                XMLAttribute<string> attr = FindAttribute("dir") as XMLAttribute<string>;
+                if (attr != null)
                 {
-                    ret = pV.Value;
+                    ret = attr.Value;
                 }
                 return ret;
             }
 
             set
             {
-                XMLAttribute<string> pV = new XMLAttribute<string>("dir", value);
-                this.UpdateAttribute(pV);
+                XMLAttribute<string> attr = new XMLAttribute<string>("dir", value);
+                this.UpdateAttribute(attr);
             }
         }
         public string Id
@@ -84,18 +84,18 @@ namespace RENSAREN.Common.PXG.XHTML
             get
             {
                 string ret = null;
-                XMLAttribute<string> pV = FindAttribute("id") as XMLAttribute<string>;
-                if (pV != null)
+                XMLAttribute<string> attr = FindAttribute("id") as XMLAttribute<string>;
+                if (attr != null)
                 {
-                    ret = pV.Value;
+                    ret = attr.Value;
                 }
                 return ret;
             }
 
             set
             {
-                XMLAttribute<string> pV = new XMLAttribute<string>("id", value);
-                this.UpdateAttribute(pV);
+                XMLAttribute<string> attr = new XMLAttribute<string>("id", value);
+                this.UpdateAttribute(attr);
             }
         }
         /// <summary>
@@ -107,18 +107,18 @@ namespace RENSAREN.Common.PXG.XHTML
             get
             {
                 string ret = null;
-                XMLAttribute<string> pV = FindAttribute("onblur") as XMLAttribute<string>;
-                if (pV != null)
+                XMLAttribute<string> attr = FindAttribute("onblur") as XMLAttribute<string>;
+                if (attr != null)
                 {
-                    ret = pV.Value;
+                    ret = attr.Value;
                 }
                 return ret;
             }
 
             set
             {
-                XMLAttribute<string> pV = new XMLAttribute<string>("onblur", value);
-                this.UpdateAttribute(pV);
+                XMLAttribute<string> attr = new XMLAttribute<string>("onblur", value);
+                this.UpdateAttribute(attr);
             }
         }
         public string Onclick
@@ -126,18 +126,18 @@ namespace RENSAREN.Common.PXG.XHTML
             get
             {
                 string ret = null;
-                XMLAttribute<string> pV = FindAttribute("onclick") as XMLAttribute<string>;
-                if (pV != null)
+                XMLAttribute<string> attr = FindAttribute("onclick") as XMLAttribute<string>;
+                if (attr != null)
                 {
-                    ret = pV.Value;
+                    ret = attr.Value;
                 }
                 return ret;
             }
 
             set
             {
-                XMLAttribute<string> pV = new XMLAttribute<string>("onclick", value);
-                this.UpdateAttribute(pV);
+                XMLAttribute<string> attr = new XMLAttribute<string>("onclick", value);
+                this.UpdateAttribute(attr);
             }
         }
         public string Ondblclick
@@ -145,18 +145,18 @@ namespace RENSAREN.Common.PXG.XHTML
             get
             {
                 string ret = null;
-                XMLAttribute<string> pV = FindAttribute("ondblclick") as XMLAttribute<string>;
-                if (pV != null)
+                XMLAttribute<string> attr = FindAttribute("ondblclick") as XMLAttribute<string>;
+                if (attr != null)
                 {
-                    ret = pV.Value;
+                    ret = attr.Value;
                 }
                 return ret;
             }
 
             set
             {
-                XMLAttribute<string> pV = new XMLAttribute<string>("ondblclick", value);
-                this.UpdateAttribute(pV);
+                XMLAttribute<string> attr = new XMLAttribute<string>("ondblclick", value);
+                this.UpdateAttribute(attr);
             }
         }
         public string Onfocus
@@ -164,18 +164,18 @@ namespace RENSAREN.Common.PXG.XHTML
             get
             {
                 string ret = null;
-                XMLAttribute<string> pV = FindAttribute("onfocus") as XMLAttribute<string>;
-                if (pV != null)
+                XMLAttribute<string> attr = FindAttribute("onfocus") as XMLAttribute<string>;
+                if (attr != null)
                 {
-                    ret = pV.Value;
+                    ret = attr.Value;
                 }
                 return ret;
             }
 
             set
             {
-                XMLAttribute<string> pV = new XMLAttribute<string>("onfocus", value);
-                this.UpdateAttribute(pV);
+                XMLAttribute<string> attr = new XMLAttribute<string>("onfocus", value);
+                this.UpdateAttribute(attr);
             }
         }
         public string Onkeydown
@@ -183,18 +183,18 @@ namespace RENSAREN.Common.PXG.XHTML
             get
             {
                 string ret = null;
-                XMLAttribute<string> pV = FindAttribute("onkeydown") as XMLAttribute<string>;
-                if (pV != null)
+                XMLAttribute<string> attr = FindAttribute("onkeydown") as XMLAttribute<string>;
+                if (attr != null)
                 {
-                    ret = pV.Value;
+                    ret = attr.Value;
                 }
                 return ret;
             }
 
             set
             {
-                XMLAttribute<string> pV = new XMLAttribute<string>("onkeydown", value);
-                this.UpdateAttribute(pV);
+                XMLAttribute<string> attr = new XMLAttribute<string>("onkeydown", value);
+                this.UpdateAttribute(attr);
             }
         }
         public string Onkeypress
@@ -202,18 +202,18 @@ namespace RENSAREN.Common.PXG.XHTML
             get
             {
                 string ret = null;
-                XMLAttribute<string> pV = FindAttribute("onkeypress") as XMLAttribute<string>;
-                if (pV != null)
+                XMLAttribute<string> attr = FindAttribute("onkeypress") as XMLAttribute<string>;
+                if (attr != null)
                 {
-                    ret = pV.Value;
+                    ret = attr.Value;
                 }
                 return ret;
             }
 
             set
             {
-                XMLAttribute<string> pV = new XMLAttribute<string>("onkeypress", value);
-                this.UpdateAttribute(pV);
+                XMLAttribute<string> attr = new XMLAttribute<string>("onkeypress", value);
+                this.UpdateAttribute(attr);
             }
         }
         public string Onkeyup
@@ -221,18 +221,18 @@ namespace RENSAREN.Common.PXG.XHTML
             get
             {
                 string ret = null;
-                XMLAttribute<string> pV = FindAttribute("onkeyup") as XMLAttribute<string>;
-                if (pV != null)
+                XMLAttribute<string> attr = FindAttribute("onkeyup") as XMLAttribute<string>;
+                if (attr != null)
                 {
-                    ret = pV.Value;
+                    ret = attr.Value;
                 }
                 return ret;
             }
 
             set
             {
-                XMLAttribute<string> pV = new XMLAttribute<string>("onkeyup", value);
-                this.UpdateAttribute(pV);
+                XMLAttribute<string> attr = new XMLAttribute<string>("onkeyup", value);
+                this.UpdateAttribute(attr);
             }
         }
         public string Onmousedown
@@ -240,18 +240,18 @@ namespace RENSAREN.Common.PXG.XHTML
             get
             {
                 string ret = null;
-                XMLAttribute<string> pV = FindAttribute("onmousedown") as XMLAttribute<string>;
-                if (pV != null)
+                XMLAttribute<string> attr = FindAttribute("onmousedown") as XMLAttribute<string>;
+                if (attr != null)
                 {
-                    ret = pV.Value;
+                    ret = attr.Value;
                 }
                 return ret;
             }
 
             set
             {
-                XMLAttribute<string> pV = new XMLAttribute<string>("onmousedown", value);
-                this.UpdateAttribute(pV);
+                XMLAttribute<string> attr = new XMLAttribute<string>("onmousedown", value);
+                this.UpdateAttribute(attr);
             }
         }
         public string Onmousemove
@@ -259,18 +259,18 @@ namespace RENSAREN.Common.PXG.XHTML
             get
             {
                 string ret = null;
-                XMLAttribute<string> pV = FindAttribute("onmousemove") as XMLAttribute<string>;
-                if (pV != null)
+                XMLAttribute<string> attr = FindAttribute("onmousemove") as XMLAttribute<string>;
+                if (attr != null)
                 {
-                    ret = pV.Value;
+                    ret = attr.Value;
                 }
                 return ret;
             }
 
             set
             {
-                XMLAttribute<string> pV = new XMLAttribute<string>("onmousemove", value);
-                this.UpdateAttribute(pV);
+                XMLAttribute<string> attr = new XMLAttribute<string>("onmousemove", value);
+                this.UpdateAttribute(attr);
             }
         }
         public string Onmouseout
@@ -278,18 +278,18 @@ namespace RENSAREN.Common.PXG.XHTML
             get
             {
                 string ret = null;
-                XMLAttribute<string> pV = FindAttribute("onmouseout") as XMLAttribute<string>;
-                if (pV != null)
+                XMLAttribute<string> attr = FindAttribute("onmouseout") as XMLAttribute<string>;
+                if (attr != null)
                 {
-                    ret = pV.Value;
+                    ret = attr.Value;
                 }
                 return ret;
             }
 
             set
             {
-                XMLAttribute<string> pV = new XMLAttribute<string>("onmouseout", value);
-                this.UpdateAttribute(pV);
+                XMLAttribute<string> attr = new XMLAttribute<string>("onmouseout", value);
+                this.UpdateAttribute(attr);
             }
         }
         public string Onmouseover
@@ -297,18 +297,18 @@ namespace RENSAREN.Common.PXG.XHTML
             get
             {
                 string ret = null;
-                XMLAttribute<string> pV = FindAttribute("onmouseover") as XMLAttribute<string>;
-                if (pV != null)
+                XMLAttribute<string> attr = FindAttribute("onmouseover") as XMLAttribute<string>;
+                if (attr != null)
                 {
-                    ret = pV.Value;
+                    ret = attr.Value;
                 }
                 return ret;
             }
 
             set
             {
-                XMLAttribute<string> pV = new XMLAttribute<string>("onmouseover", value);
-                this.UpdateAttribute(pV);
+                XMLAttribute<string> attr = new XMLAttribute<string>("onmouseover", value);
+                this.UpdateAttribute(attr);
             }
         }
         public string Onmouseup
@@ -316,18 +316,18 @@ namespace RENSAREN.Common.PXG.XHTML
             get
             {
                 string ret = null;
-                XMLAttribute<string> pV = FindAttribute("onmouseup") as XMLAttribute<string>;
-                if (pV != null)
+                XMLAttribute<string> attr = FindAttribute("onmouseup") as XMLAttribute<string>;
+                if (attr != null)
                 {
-                    ret = pV.Value;
+                    ret = attr.Value;
                 }
                 return ret;
             }
 
             set
             {
-                XMLAttribute<string> pV = new XMLAttribute<string>("onmouseup", value);
-                this.UpdateAttribute(pV);
+                XMLAttribute<string> attr = new XMLAttribute<string>("onmouseup", value);
+                this.UpdateAttribute(attr);
             }
         }
         /// <summary>
@@ -340,18 +340,18 @@ namespace RENSAREN.Common.PXG.XHTML
             get
             {
                 string ret = null;
-                XMLAttribute<string> pV = FindAttribute("style") as XMLAttribute<string>;
-                if (pV != null)
+                XMLAttribute<string> attr = FindAttribute("style") as XMLAttribute<string>;
+                if (attr != null)
                 {
-                    ret = pV.Value;
+                    ret = attr.Value;
                 }
                 return ret;
             }
 
             set
             {
-                XMLAttribute<string> pV = new XMLAttribute<string>("style", value);
-                this.UpdateAttribute(pV);
+                XMLAttribute<string> attr = new XMLAttribute<string>("style", value);
+                this.UpdateAttribute(attr);
             }
         }
         /// <summary>
@@ -362,18 +362,18 @@ namespace RENSAREN.Common.PXG.XHTML
             get
             {
                 string ret = null;
-                XMLAttribute<string> pV = FindAttribute("tabindex") as XMLAttribute<string>;
-                if (pV != null)
+                XMLAttribute<string> attr = FindAttribute("tabindex") as XMLAttribute<string>;
+                if (attr != null)
                 {
-                    ret = pV.Value;
+                    ret = attr.Value;
                 }
                 return ret;
             }
 
             set
             {
-                XMLAttribute<string> pV = new XMLAttribute<string>("tabindex", value);
-                this.UpdateAttribute(pV);
+                XMLAttribute<string> attr = new XMLAttribute<string>("tabindex", value);
+                this.UpdateAttribute(attr);
             }
         }
         public string Title
@@ -381,18 +381,18 @@ namespace RENSAREN.Common.PXG.XHTML
             get
             {
                 string ret = null;
-                XMLAttribute<string> pV = FindAttribute("title") as XMLAttribute<string>;
-                if (pV != null)
+                XMLAttribute<string> attr = FindAttribute("title") as XMLAttribute<string>;
+                if (attr != null)
                 {
-                    ret = pV.Value;
+                    ret = attr.Value;
                 }
                 return ret;
             }
 
             set
             {
-                XMLAttribute<string> pV = new XMLAttribute<string>("title", value);
-                this.UpdateAttribute(pV);
+                XMLAttribute<string> attr = new XMLAttribute<string>("title", value);
+                this.UpdateAttribute(attr);
             }
         }
         /// <summary>
@@ -404,18 +404,18 @@ namespace RENSAREN.Common.PXG.XHTML
             get
             {
                 string ret = null;
-                XMLAttribute<string> pV = FindAttribute("xml:lang") as XMLAttribute<string>;
-                if (pV != null)
+                XMLAttribute<string> attr = FindAttribute("xml:lang") as XMLAttribute<string>;
+                if (attr != null)
                 {
-                    ret = pV.Value;
+                    ret = attr.Value;
                 }
                 return ret;
             }
 
             set
             {
-                XMLAttribute<string> pV = new XMLAttribute<string>("xml:lang", value);
-                this.UpdateAttribute(pV);
+                XMLAttribute<string> attr = new XMLAttribute<string>("xml:lang", value);
+                this.UpdateAttribute(attr);
             }
         }
 
@@ -429,10 +429,10 @@ namespace RENSAREN.Common.PXG.XHTML
             get
             {
                 StyleItem ret = null;
-                XMLAttribute<StyleItem> pV = FindAttribute("style") as XMLAttribute<StyleItem>;
-                if (pV != null)
+                XMLAttribute<StyleItem> attr = FindAttribute("style") as XMLAttribute<StyleItem>;
+                if (attr != null)
                 {
-                    ret = pV.Value;
+                    ret = attr.Value;
                 }
                 return ret;
             }
@@ -441,8 +441,8 @@ namespace RENSAREN.Common.PXG.XHTML
             {
                 // This setter and the Style setter both target the name "style". Whether one
                 // replaces the other is decided by UpdateAttribute, not here.
-                XMLAttribute<StyleItem> pV = new XMLAttribute<StyleItem>("style", value);
-                this.UpdateAttribute(pV);
+                XMLAttribute<StyleItem> attr = new XMLAttribute<StyleItem>("style", value);
+                this.UpdateAttribute(attr);
             }
         }
     }

@@ -21,21 +21,21 @@ namespace RENSAREN.Common.PXG.XHTML
             // throwing. Callers cannot tell the two cases apart.
             get
             {
-                string _r = null;
-                XMLAttribute<string> _buffer = this.FindAttribute("accesskey") as XMLAttribute<string>;
-                if (_buffer != null)
+                string result = null;
+                XMLAttribute<string> attr = this.FindAttribute("accesskey") as XMLAttribute<string>;
+                if (attr != null)
                 {
-                    _r = _buffer.Value;
+                    result = attr.Value;
                 }
 
-                return _r;
+                return result;
             }
             set
             {
                 // A new attribute is built on every set, and the value is passed on unchecked,
                 // null included. No single-character rule for access keys is applied here.
-                XMLAttribute<string> _buffer = new XMLAttribute<string>("accesskey", value);
-                this.UpdateAttribute(_buffer);
+                XMLAttribute<string> attr = new XMLAttribute<string>("accesskey", value);
+                this.UpdateAttribute(attr);
             }
         }
 
@@ -48,19 +48,19 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                string _r = null;
-                XMLAttribute<string> _buffer = this.FindAttribute("class") as XMLAttribute<string>;
-                if (_buffer != null)
+                string result = null;
+                XMLAttribute<string> attr = this.FindAttribute("class") as XMLAttribute<string>;
+                if (attr != null)
                 {
-                    _r = _buffer.Value;
+                    result = attr.Value;
                 }
 
-                return _r;
+                return result;
             }
             set
             {
-                XMLAttribute<string> _buffer = new XMLAttribute<string>("class", value);
-                this.UpdateAttribute(_buffer);
+                XMLAttribute<string> attr = new XMLAttribute<string>("class", value);
+                this.UpdateAttribute(attr);
             }
         }
 
@@ -72,19 +72,19 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                string _r = null;
-                XMLAttribute<string> _buffer = this.FindAttribute("dir") as XMLAttribute<string>;
-                if (_buffer != null)
+                string result = null;
+                XMLAttribute<string> attr = this.FindAttribute("dir") as XMLAttribute<string>;
+                if (attr != null)
                 {
-                    _r = _buffer.Value;
+                    result = attr.Value;
                 }
 
-                return _r;
+                return result;
             }
             set
             {
-                XMLAttribute<string> _buffer = new XMLAttribute<string>("dir", value);
-                this.UpdateAttribute(_buffer);
+                XMLAttribute<string> attr = new XMLAttribute<string>("dir", value);
+                this.UpdateAttribute(attr);
             }
         }
 
@@ -96,19 +96,19 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                string _r = null;
-                XMLAttribute<string> _buffer = this.FindAttribute("id") as XMLAttribute<string>;
-                if (_buffer != null)
+                string result = null;
+                XMLAttribute<string> attr = this.FindAttribute("id") as XMLAttribute<string>;
+                if (attr != null)
                 {
-                    _r = _buffer.Value;
+                    result = attr.Value;
                 }
 
-                return _r;
+                return result;
             }
             set
             {
-                XMLAttribute<string> _buffer = new XMLAttribute<string>("id", value);
-                this.UpdateAttribute(_buffer);
+                XMLAttribute<string> attr = new XMLAttribute<string>("id", value);
+                this.UpdateAttribute(attr);
             }
         }
 
@@ -120,19 +120,19 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                string _r = null;
-                XMLAttribute<string> _buffer = this.FindAttribute("onblur") as XMLAttribute<string>;
-                if (_buffer != null)
+                string result = null;
+                XMLAttribute<string> attr = this.FindAttribute("onblur") as XMLAttribute<string>;
+                if (attr != null)
                 {
-                    _r = _buffer.Value;
+                    result = attr.Value;
                 }
 
-                return _r;
+                return result;
             }
             set
             {
-                XMLAttribute<string> _buffer = new XMLAttribute<string>("onblur", value);
-                this.UpdateAttribute(_buffer);
+                XMLAttribute<string> attr = new XMLAttribute<string>("onblur", value);
+                this.UpdateAttribute(attr);
             }
         }
 
@@ -140,19 +140,19 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                string _r = null;
-                XMLAttribute<string> _buffer = this.FindAttribute("onclick") as XMLAttribute<string>;
-                if (_buffer != null)
+                string result = null;
+                XMLAttribute<string> attr = this.FindAttribute("onclick") as XMLAttribute<string>;
+                if (attr != null)
                 {
-                    _r = _buffer.Value;
+                    result = attr.Value;
                 }
 
-                return _r;
+                return result;
             }
             set
             {
-                XMLAttribute<string> _buffer = new XMLAttribute<string>("onclick", value);
-                this.UpdateAttribute(_buffer);
+                XMLAttribute<string> attr = new XMLAttribute<string>("onclick", value);
+                this.UpdateAttribute(attr);
             }
         }
 
@@ -160,19 +160,19 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                string _r = null;
-                XMLAttribute<string> _buffer = this.FindAttribute("ondblclick") as XMLAttribute<string>;
-                if (_buffer != null)
+                string result = null;
+                XMLAttribute<string> attr = this.FindAttribute("ondblclick") as XMLAttribute<string>;
+                if (attr != null)
                 {
-                    _r = _buffer.Value;
+                    result = attr.Value;
                 }
 
-                return _r;
+                return result;
             }
             set
             {
-                XMLAttribute<string> _buffer = new XMLAttribute<string>("ondblclick", value);
-                this.UpdateAttribute(_buffer);
+                XMLAttribute<string> attr = new XMLAttribute<string>("ondblclick", value);
+                this.UpdateAttribute(attr);
             }
         }
 
@@ -180,19 +180,19 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                string _r = null;
-                XMLAttribute<string> _buffer = this.FindAttribute("onfocus") as XMLAttribute<string>;
-                if (_buffer != null)
+                string result = null;
+                XMLAttribute<string> attr = this.FindAttribute("onfocus") as XMLAttribute<string>;
+                if (attr != null)
                 {
-                    _r = _buffer.Value;
+                    result = attr.Value;
                 }
 
-                return _r;
+                return result;
             }
             set
             {
-                XMLAttribute<string> _buffer = new XMLAttribute<string>("onfocus", value);
-                this.UpdateAttribute(_buffer);
+                XMLAttribute<string> attr = new XMLAttribute<string>("onfocus", value);
+                this.UpdateAttribute(attr);
             }
         }
 
@@ -200,19 +200,19 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                string _r = null;
-                XMLAttribute<string> _buffer = this.FindAttribute("onkeydown") as XMLAttribute<string>;
-                if (_buffer != null)
+                string result = null;
+                XMLAttribute<string> attr = this.FindAttribute("onkeydown") as XMLAttribute<string>;
+                if (attr != null)
                 {
-                    _r = _buffer.Value;
+                    result = attr.Value;
                 }
 
-                return _r;
+                return result;
             }
             set
             {
-                XMLAttribute<string> _buffer = new XMLAttribute<string>("onkeydown", value);
-                this.UpdateAttribute(_buffer);
+                XMLAttribute<string> attr = new XMLAttribute<string>("onkeydown", value);
+                this.UpdateAttribute(attr);
             }
         }
 
@@ -220,19 +220,19 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                string _r = null;
-                XMLAttribute<string> _buffer = this.FindAttribute("onkeypress") as XMLAttribute<string>;
-                if (_buffer != null)
+                string result = null;
+                XMLAttribute<string> attr = this.FindAttribute("onkeypress") as XMLAttribute<string>;
+                if (attr != null)
                 {
-                    _r = _buffer.Value;
+                    result = attr.Value;
                 }
 
-                return _r;
+                return result;
             }
             set
             {
-                XMLAttribute<string> _buffer = new XMLAttribute<string>("onkeypress", value);
-                this.UpdateAttribute(_buffer);
+                XMLAttribute<string> attr = new XMLAttribute<string>("onkeypress", value);
+                this.UpdateAttribute(attr);
             }
         }
 
@@ -240,19 +240,19 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                string _r = null;
-                XMLAttribute<string> _buffer = this.FindAttribute("onkeyup") as XMLAttribute<string>;
-                if (_buffer != null)
+                string result = null;
+                XMLAttribute<string> attr = this.FindAttribute("onkeyup") as XMLAttribute<string>;
+                if (attr != null)
                 {
-                    _r = _buffer.Value;
+                    result = attr.Value;
                 }
 
-                return _r;
+                return result;
             }
             set
             {
-                XMLAttribute<string> _buffer = new XMLAttribute<string>("onkeyup", value);
-                this.UpdateAttribute(_buffer);
+                XMLAttribute<string> attr = new XMLAttribute<string>("onkeyup", value);
+                this.UpdateAttribute(attr);
             }
         }
 
@@ -260,19 +260,19 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                string _r = null;
-                XMLAttribute<string> _buffer = this.FindAttribute("onmousedown") as XMLAttribute<string>;
-                if (_buffer != null)
+                string result = null;
+                XMLAttribute<string> attr = this.FindAttribute("onmousedown") as XMLAttribute<string>;
+                if (attr != null)
                 {
-                    _r = _buffer.Value;
+                    result = attr.Value;
                 }
 
-                return _r;
+                return result;
             }
             set
             {
-                XMLAttribute<string> _buffer = new XMLAttribute<string>("onmousedown", value);
-                this.UpdateAttribute(_buffer);
+                XMLAttribute<string> attr = new XMLAttribute<string>("onmousedown", value);
+                this.UpdateAttribute(attr);
             }
         }
 
@@ -280,19 +280,19 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                string _r = null;
-                XMLAttribute<string> _buffer = this.FindAttribute("onmousemove") as XMLAttribute<string>;
-                if (_buffer != null)
+                string result = null;
+                XMLAttribute<string> attr = this.FindAttribute("onmousemove") as XMLAttribute<string>;
+                if (attr != null)
                 {
-                    _r = _buffer.Value;
+                    result = attr.Value;
                 }
 
-                return _r;
+                return result;
             }
             set
             {
-                XMLAttribute<string> _buffer = new XMLAttribute<string>("onmousemove", value);
-                this.UpdateAttribute(_buffer);
+                XMLAttribute<string> attr = new XMLAttribute<string>("onmousemove", value);
+                this.UpdateAttribute(attr);
             }
         }
 
@@ -300,19 +300,19 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                string _r = null;
-                XMLAttribute<string> _buffer = this.FindAttribute("onmouseout") as XMLAttribute<string>;
-                if (_buffer != null)
+                string result = null;
+                XMLAttribute<string> attr = this.FindAttribute("onmouseout") as XMLAttribute<string>;
+                if (attr != null)
                 {
-                    _r = _buffer.Value;
+                    result = attr.Value;
                 }
 
-                return _r;
+                return result;
             }
             set
             {
-                XMLAttribute<string> _buffer = new XMLAttribute<string>("onmouseout", value);
-                this.UpdateAttribute(_buffer);
+                XMLAttribute<string> attr = new XMLAttribute<string>("onmouseout", value);
+                this.UpdateAttribute(attr);
             }
         }
 
@@ -320,19 +320,19 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                string _r = null;
-                XMLAttribute<string> _buffer = this.FindAttribute("onmouseover") as XMLAttribute<string>;
-                if (_buffer != null)
+                string result = null;
+                XMLAttribute<string> attr = this.FindAttribute("onmouseover") as XMLAttribute<string>;
+                if (attr != null)
                 {
-                    _r = _buffer.Value;
+                    result = attr.Value;
                 }
 
-                return _r;
+                return result;
             }
             set
             {
-                XMLAttribute<string> _buffer = new XMLAttribute<string>("onmouseover", value);
-                this.UpdateAttribute(_buffer);
+                XMLAttribute<string> attr = new XMLAttribute<string>("onmouseover", value);
+                this.UpdateAttribute(attr);
             }
         }
 
@@ -340,19 +340,19 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                string _r = null;
-                XMLAttribute<string> _buffer = this.FindAttribute("onmouseup") as XMLAttribute<string>;
-                if (_buffer != null)
+                string result = null;
+                XMLAttribute<string> attr = this.FindAttribute("onmouseup") as XMLAttribute<string>;
+                if (attr != null)
                 {
-                    _r = _buffer.Value;
+                    result = attr.Value;
                 }
 
-                return _r;
+                return result;
             }
             set
             {
-                XMLAttribute<string> _buffer = new XMLAttribute<string>("onmouseup", value);
-                this.UpdateAttribute(_buffer);
+                XMLAttribute<string> attr = new XMLAttribute<string>("onmouseup", value);
+                this.UpdateAttribute(attr);
             }
         }
 
@@ -365,19 +365,19 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                string _r = null;
-                XMLAttribute<string> _buffer = this.FindAttribute("style") as XMLAttribute<string>;
-                if (_buffer != null)
+                string result = null;
+                XMLAttribute<string> attr = this.FindAttribute("style") as XMLAttribute<string>;
+                if (attr != null)
                 {
-                    _r = _buffer.Value;
+                    result = attr.Value;
                 }
 
-                return _r;
+                return result;
             }
             set
             {
-                XMLAttribute<string> _buffer = new XMLAttribute<string>("style", value);
-                this.UpdateAttribute(_buffer);
+                XMLAttribute<string> attr = new XMLAttribute<string>("style", value);
+                this.UpdateAttribute(attr);
             }
         }
 
@@ -389,19 +389,19 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                string _r = null;
-                XMLAttribute<string> _buffer = this.FindAttribute("tabindex") as XMLAttribute<string>;
-                if (_buffer != null)
+                string result = null;
+                XMLAttribute<string> attr = this.FindAttribute("tabindex") as XMLAttribute<string>;
+                if (attr != null)
                 {
-                    _r = _buffer.Value;
+                    result = attr.Value;
                 }
 
-                return _r;
+                return result;
             }
             set
             {
-                XMLAttribute<string> _buffer = new XMLAttribute<string>("tabindex", value);
-                this.UpdateAttribute(_buffer);
+                XMLAttribute<string> attr = new XMLAttribute<string>("tabindex", value);
+                this.UpdateAttribute(attr);
             }
         }
 
@@ -409,19 +409,19 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                string _r = null;
-                XMLAttribute<string> _buffer = this.FindAttribute("title") as XMLAttribute<string>;
-                if (_buffer != null)
+                string result = null;
+                XMLAttribute<string> attr = this.FindAttribute("title") as XMLAttribute<string>;
+                if (attr != null)
                 {
-                    _r = _buffer.Value;
+                    result = attr.Value;
                 }
 
-                return _r;
+                return result;
             }
             set
             {
-                XMLAttribute<string> _buffer = new XMLAttribute<string>("title", value);
-                this.UpdateAttribute(_buffer);
+                XMLAttribute<string> attr = new XMLAttribute<string>("title", value);
+                this.UpdateAttribute(attr);
             }
         }
 
@@ -433,19 +433,19 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                string _r = null;
-                XMLAttribute<string> _buffer = this.FindAttribute("xml:lang") as XMLAttribute<string>;
-                if (_buffer != null)
+                string result = null;
+                XMLAttribute<string> attr = this.FindAttribute("xml:lang") as XMLAttribute<string>;
+                if (attr != null)
                 {
-                    _r = _buffer.Value;
+                    result = attr.Value;
                 }
 
-                return _r;
+                return result;
             }
             set
             {
-                XMLAttribute<string> _buffer = new XMLAttribute<string>("xml:lang", value);
-                this.UpdateAttribute(_buffer);
+                XMLAttribute<string> attr = new XMLAttribute<string>("xml:lang", value);
+                this.UpdateAttribute(attr);
             }
         }
 
@@ -458,19 +458,19 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                StyleItem _r = null;
-                XMLAttribute<StyleItem> _buffer = this.FindAttribute("style") as XMLAttribute<StyleItem>;
-                if (_buffer != null)
+                StyleItem result = null;
+                XMLAttribute<StyleItem> attr = this.FindAttribute("style") as XMLAttribute<StyleItem>;
+                if (attr != null)
                 {
-                    _r = _buffer.Value;
+                    result = attr.Value;
                 }
 
-                return _r;
+                return result;
             }
             set
             {
-                XMLAttribute<StyleItem> _buffer = new XMLAttribute<StyleItem>("style", value);
-                this.UpdateAttribute(_buffer);
+                XMLAttribute<StyleItem> attr = new XMLAttribute<StyleItem>("style", value);
+                this.UpdateAttribute(attr);
             }
         }
     }

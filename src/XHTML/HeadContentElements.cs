@@ -23,15 +23,15 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                String name = null;
+                String result = null;
                 // The result is cast with as, so the getter returns null in two cases: when
                 // accesskey is absent, and when it is stored with a type other than String.
                 XMLAttribute<String> _accesskey = FindAttribute("accesskey") as XMLAttribute<String>;
                 if (_accesskey != null)
                 {
-                    name = _accesskey.Value;
+                    result = _accesskey.Value;
                 }
-                return name;
+                return result;
             }
             set
             {
@@ -50,15 +50,15 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                String name = null;
+                String result = null;
                 // Returns null both when no class attribute exists and when one exists under
                 // another attribute type. Callers cannot tell these two cases apart.
                 XMLAttribute<String> _class = FindAttribute("class") as XMLAttribute<String>;
                 if (_class != null)
                 {
-                    name = _class.Value;
+                    result = _class.Value;
                 }
-                return name;
+                return result;
             }
             set
             {
@@ -76,13 +76,13 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                String name = null;
+                String result = null;
                 XMLAttribute<String> _dir = FindAttribute("dir") as XMLAttribute<String>;
                 if (_dir != null)
                 {
-                    name = _dir.Value;
+                    result = _dir.Value;
                 }
-                return name;
+                return result;
             }
             set
             {
@@ -100,15 +100,15 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                String name = null;
+                String result = null;
                 // The as-cast makes a missing id and an id stored with a non-String type both come
                 // back as null.
                 XMLAttribute<String> _id = FindAttribute("id") as XMLAttribute<String>;
                 if (_id != null)
                 {
-                    name = _id.Value;
+                    result = _id.Value;
                 }
-                return name;
+                return result;
             }
             set
             {
@@ -126,13 +126,13 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                String name = null;
+                String result = null;
                 XMLAttribute<String> _onblur = FindAttribute("onblur") as XMLAttribute<String>;
                 if (_onblur != null)
                 {
-                    name = _onblur.Value;
+                    result = _onblur.Value;
                 }
-                return name;
+                return result;
             }
             set
             {
@@ -151,13 +151,13 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                String name = null;
+                String result = null;
                 XMLAttribute<String> _onclick = FindAttribute("onclick") as XMLAttribute<String>;
                 if (_onclick != null)
                 {
-                    name = _onclick.Value;
+                    result = _onclick.Value;
                 }
-                return name;
+                return result;
             }
             set
             {
@@ -173,13 +173,13 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                String name = null;
+                String result = null;
                 XMLAttribute<String> _ondblclick = FindAttribute("ondblclick") as XMLAttribute<String>;
                 if (_ondblclick != null)
                 {
-                    name = _ondblclick.Value;
+                    result = _ondblclick.Value;
                 }
-                return name;
+                return result;
             }
             set
             {
@@ -195,13 +195,13 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                String name = null;
+                String result = null;
                 XMLAttribute<String> _onfocus = FindAttribute("onfocus") as XMLAttribute<String>;
                 if (_onfocus != null)
                 {
-                    name = _onfocus.Value;
+                    result = _onfocus.Value;
                 }
-                return name;
+                return result;
             }
             set
             {
@@ -219,13 +219,13 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                String name = null;
+                String result = null;
                 XMLAttribute<String> _onkeydown = FindAttribute("onkeydown") as XMLAttribute<String>;
                 if (_onkeydown != null)
                 {
-                    name = _onkeydown.Value;
+                    result = _onkeydown.Value;
                 }
-                return name;
+                return result;
             }
             set
             {
@@ -241,13 +241,13 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                String name = null;
+                String result = null;
                 XMLAttribute<String> _onkeypress = FindAttribute("onkeypress") as XMLAttribute<String>;
                 if (_onkeypress != null)
                 {
-                    name = _onkeypress.Value;
+                    result = _onkeypress.Value;
                 }
-                return name;
+                return result;
             }
             set
             {
@@ -263,13 +263,13 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                String name = null;
+                String result = null;
                 XMLAttribute<String> _onkeyup = FindAttribute("onkeyup") as XMLAttribute<String>;
                 if (_onkeyup != null)
                 {
-                    name = _onkeyup.Value;
+                    result = _onkeyup.Value;
                 }
-                return name;
+                return result;
             }
             set
             {
@@ -285,13 +285,13 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                String name = null;
+                String result = null;
                 XMLAttribute<String> _onmousedown = FindAttribute("onmousedown") as XMLAttribute<String>;
                 if (_onmousedown != null)
                 {
-                    name = _onmousedown.Value;
+                    result = _onmousedown.Value;
                 }
-                return name;
+                return result;
             }
             set
             {
@@ -307,13 +307,13 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                String name = null;
+                String result = null;
                 XMLAttribute<String> _onmousemove = FindAttribute("onmousemove") as XMLAttribute<String>;
                 if (_onmousemove != null)
                 {
-                    name = _onmousemove.Value;
+                    result = _onmousemove.Value;
                 }
-                return name;
+                return result;
             }
             set
             {
@@ -329,13 +329,13 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                String name = null;
+                String result = null;
                 XMLAttribute<String> _onmouseout = FindAttribute("onmouseout") as XMLAttribute<String>;
                 if (_onmouseout != null)
                 {
-                    name = _onmouseout.Value;
+                    result = _onmouseout.Value;
                 }
-                return name;
+                return result;
             }
             set
             {
@@ -351,13 +351,13 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                String name = null;
+                String result = null;
                 XMLAttribute<String> _onmouseover = FindAttribute("onmouseover") as XMLAttribute<String>;
                 if (_onmouseover != null)
                 {
-                    name = _onmouseover.Value;
+                    result = _onmouseover.Value;
                 }
-                return name;
+                return result;
             }
             set
             {
@@ -373,13 +373,13 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                String name = null;
+                String result = null;
                 XMLAttribute<String> _onmouseup = FindAttribute("onmouseup") as XMLAttribute<String>;
                 if (_onmouseup != null)
                 {
-                    name = _onmouseup.Value;
+                    result = _onmouseup.Value;
                 }
-                return name;
+                return result;
             }
             set
             {
@@ -395,16 +395,16 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                String name = null;
+                String result = null;
                 // The StyleItem property stores its value under this same "style" name. If the
                 // stored attribute is an XMLAttribute<StyleItem>, this as-cast yields null. The
                 // getter then returns null even though a style is present.
                 XMLAttribute<String> _style = FindAttribute("style") as XMLAttribute<String>;
                 if (_style != null)
                 {
-                    name = _style.Value;
+                    result = _style.Value;
                 }
-                return name;
+                return result;
             }
             set
             {
@@ -423,13 +423,13 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                String name = null;
+                String result = null;
                 XMLAttribute<String> _tabindex = FindAttribute("tabindex") as XMLAttribute<String>;
                 if (_tabindex != null)
                 {
-                    name = _tabindex.Value;
+                    result = _tabindex.Value;
                 }
-                return name;
+                return result;
             }
             set
             {
@@ -447,13 +447,13 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                String name = null;
+                String result = null;
                 XMLAttribute<String> _title = FindAttribute("title") as XMLAttribute<String>;
                 if (_title != null)
                 {
-                    name = _title.Value;
+                    result = _title.Value;
                 }
-                return name;
+                return result;
             }
             set
             {
@@ -469,15 +469,15 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                String name = null;
+                String result = null;
                 // The lookup key is the full prefixed name "xml:lang". The getter and setter must
                 // both use this exact text, including the colon, to find each other's attribute.
                 XMLAttribute<String> _xml_lang = FindAttribute("xml:lang") as XMLAttribute<String>;
                 if (_xml_lang != null)
                 {
-                    name = _xml_lang.Value;
+                    result = _xml_lang.Value;
                 }
-                return name;
+                return result;
             }
             set
             {
@@ -495,16 +495,16 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                StyleItem name = null;
+                StyleItem result = null;
                 // Reads the same "style" name as Style. A style set as plain text is stored as an
                 // XMLAttribute<String>, so this cast yields null and the getter returns null for
                 // it. Text is never parsed into a StyleItem here.
                 XMLAttribute<StyleItem> _style = FindAttribute("style") as XMLAttribute<StyleItem>;
                 if (_style != null)
                 {
-                    name = _style.Value;
+                    result = _style.Value;
                 }
-                return name;
+                return result;
             }
             set
             {
@@ -535,15 +535,15 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                String name = null;
+                String result = null;
                 // Returns null when accesskey is missing or stored with a type other than String,
                 // because of the as-cast.
                 XMLAttribute<String> _accesskey = FindAttribute("accesskey") as XMLAttribute<String>;
                 if (_accesskey != null)
                 {
-                    name = _accesskey.Value;
+                    result = _accesskey.Value;
                 }
-                return name;
+                return result;
             }
             set
             {
@@ -559,13 +559,13 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                String name = null;
+                String result = null;
                 XMLAttribute<String> _class = FindAttribute("class") as XMLAttribute<String>;
                 if (_class != null)
                 {
-                    name = _class.Value;
+                    result = _class.Value;
                 }
-                return name;
+                return result;
             }
             set
             {
@@ -581,13 +581,13 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                String name = null;
+                String result = null;
                 XMLAttribute<String> _dir = FindAttribute("dir") as XMLAttribute<String>;
                 if (_dir != null)
                 {
-                    name = _dir.Value;
+                    result = _dir.Value;
                 }
-                return name;
+                return result;
             }
             set
             {
@@ -603,15 +603,15 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                String name = null;
+                String result = null;
                 // Returns null when no href is set. A caller relying on a base address has to
                 // handle that case.
                 XMLAttribute<String> _href = FindAttribute("href") as XMLAttribute<String>;
                 if (_href != null)
                 {
-                    name = _href.Value;
+                    result = _href.Value;
                 }
-                return name;
+                return result;
             }
             set
             {
@@ -629,14 +629,14 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                String name = null;
+                String result = null;
                 // A missing id and an id of another attribute type both yield null here.
                 XMLAttribute<String> _id = FindAttribute("id") as XMLAttribute<String>;
                 if (_id != null)
                 {
-                    name = _id.Value;
+                    result = _id.Value;
                 }
-                return name;
+                return result;
             }
             set
             {
@@ -654,13 +654,13 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                String name = null;
+                String result = null;
                 XMLAttribute<String> _onblur = FindAttribute("onblur") as XMLAttribute<String>;
                 if (_onblur != null)
                 {
-                    name = _onblur.Value;
+                    result = _onblur.Value;
                 }
-                return name;
+                return result;
             }
             set
             {
@@ -678,13 +678,13 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                String name = null;
+                String result = null;
                 XMLAttribute<String> _onclick = FindAttribute("onclick") as XMLAttribute<String>;
                 if (_onclick != null)
                 {
-                    name = _onclick.Value;
+                    result = _onclick.Value;
                 }
-                return name;
+                return result;
             }
             set
             {
@@ -700,13 +700,13 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                String name = null;
+                String result = null;
                 XMLAttribute<String> _ondblclick = FindAttribute("ondblclick") as XMLAttribute<String>;
                 if (_ondblclick != null)
                 {
-                    name = _ondblclick.Value;
+                    result = _ondblclick.Value;
                 }
-                return name;
+                return result;
             }
             set
             {
@@ -722,13 +722,13 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                String name = null;
+                String result = null;
                 XMLAttribute<String> _onfocus = FindAttribute("onfocus") as XMLAttribute<String>;
                 if (_onfocus != null)
                 {
-                    name = _onfocus.Value;
+                    result = _onfocus.Value;
                 }
-                return name;
+                return result;
             }
             set
             {
@@ -744,13 +744,13 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                String name = null;
+                String result = null;
                 XMLAttribute<String> _onkeydown = FindAttribute("onkeydown") as XMLAttribute<String>;
                 if (_onkeydown != null)
                 {
-                    name = _onkeydown.Value;
+                    result = _onkeydown.Value;
                 }
-                return name;
+                return result;
             }
             set
             {
@@ -766,13 +766,13 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                String name = null;
+                String result = null;
                 XMLAttribute<String> _onkeypress = FindAttribute("onkeypress") as XMLAttribute<String>;
                 if (_onkeypress != null)
                 {
-                    name = _onkeypress.Value;
+                    result = _onkeypress.Value;
                 }
-                return name;
+                return result;
             }
             set
             {
@@ -788,13 +788,13 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                String name = null;
+                String result = null;
                 XMLAttribute<String> _onkeyup = FindAttribute("onkeyup") as XMLAttribute<String>;
                 if (_onkeyup != null)
                 {
-                    name = _onkeyup.Value;
+                    result = _onkeyup.Value;
                 }
-                return name;
+                return result;
             }
             set
             {
@@ -810,13 +810,13 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                String name = null;
+                String result = null;
                 XMLAttribute<String> _onmousedown = FindAttribute("onmousedown") as XMLAttribute<String>;
                 if (_onmousedown != null)
                 {
-                    name = _onmousedown.Value;
+                    result = _onmousedown.Value;
                 }
-                return name;
+                return result;
             }
             set
             {
@@ -832,13 +832,13 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                String name = null;
+                String result = null;
                 XMLAttribute<String> _onmousemove = FindAttribute("onmousemove") as XMLAttribute<String>;
                 if (_onmousemove != null)
                 {
-                    name = _onmousemove.Value;
+                    result = _onmousemove.Value;
                 }
-                return name;
+                return result;
             }
             set
             {
@@ -854,13 +854,13 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                String name = null;
+                String result = null;
                 XMLAttribute<String> _onmouseout = FindAttribute("onmouseout") as XMLAttribute<String>;
                 if (_onmouseout != null)
                 {
-                    name = _onmouseout.Value;
+                    result = _onmouseout.Value;
                 }
-                return name;
+                return result;
             }
             set
             {
@@ -876,13 +876,13 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                String name = null;
+                String result = null;
                 XMLAttribute<String> _onmouseover = FindAttribute("onmouseover") as XMLAttribute<String>;
                 if (_onmouseover != null)
                 {
-                    name = _onmouseover.Value;
+                    result = _onmouseover.Value;
                 }
-                return name;
+                return result;
             }
             set
             {
@@ -898,13 +898,13 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                String name = null;
+                String result = null;
                 XMLAttribute<String> _onmouseup = FindAttribute("onmouseup") as XMLAttribute<String>;
                 if (_onmouseup != null)
                 {
-                    name = _onmouseup.Value;
+                    result = _onmouseup.Value;
                 }
-                return name;
+                return result;
             }
             set
             {
@@ -920,16 +920,16 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                String name = null;
+                String result = null;
                 // The StyleItem property below uses this same "style" name with a different
                 // attribute type. A style stored by StyleItem makes this as-cast yield null, and
                 // the getter returns null.
                 XMLAttribute<String> _style = FindAttribute("style") as XMLAttribute<String>;
                 if (_style != null)
                 {
-                    name = _style.Value;
+                    result = _style.Value;
                 }
-                return name;
+                return result;
             }
             set
             {
@@ -948,14 +948,14 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                String name = null;
+                String result = null;
                 // Returns the stored text as is. It is not converted to a number.
                 XMLAttribute<String> _tabindex = FindAttribute("tabindex") as XMLAttribute<String>;
                 if (_tabindex != null)
                 {
-                    name = _tabindex.Value;
+                    result = _tabindex.Value;
                 }
-                return name;
+                return result;
             }
             set
             {
@@ -972,14 +972,14 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                String name = null;
+                String result = null;
                 // Returns null when target is absent or stored under a different attribute type.
                 XMLAttribute<String> _target = FindAttribute("target") as XMLAttribute<String>;
                 if (_target != null)
                 {
-                    name = _target.Value;
+                    result = _target.Value;
                 }
-                return name;
+                return result;
             }
             set
             {
@@ -997,13 +997,13 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                String name = null;
+                String result = null;
                 XMLAttribute<String> _title = FindAttribute("title") as XMLAttribute<String>;
                 if (_title != null)
                 {
-                    name = _title.Value;
+                    result = _title.Value;
                 }
-                return name;
+                return result;
             }
             set
             {
@@ -1019,15 +1019,15 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                String name = null;
+                String result = null;
                 // Looks up the prefixed name "xml:lang" verbatim. Changing the text here without
                 // changing the setter breaks reading back the value.
                 XMLAttribute<String> _xml_lang = FindAttribute("xml:lang") as XMLAttribute<String>;
                 if (_xml_lang != null)
                 {
-                    name = _xml_lang.Value;
+                    result = _xml_lang.Value;
                 }
-                return name;
+                return result;
             }
             set
             {
@@ -1045,15 +1045,15 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                StyleItem name = null;
+                StyleItem result = null;
                 // Same name as Style but a different generic type. A plain-text style fails this
                 // cast, and the getter returns null rather than converting the text.
                 XMLAttribute<StyleItem> _style = FindAttribute("style") as XMLAttribute<StyleItem>;
                 if (_style != null)
                 {
-                    name = _style.Value;
+                    result = _style.Value;
                 }
-                return name;
+                return result;
             }
             set
             {
@@ -1084,15 +1084,15 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                String name = null;
+                String result = null;
                 // Because of the as-cast, null is returned both when accesskey is absent and when
                 // it is stored with another type.
                 XMLAttribute<String> _accesskey = FindAttribute("accesskey") as XMLAttribute<String>;
                 if (_accesskey != null)
                 {
-                    name = _accesskey.Value;
+                    result = _accesskey.Value;
                 }
-                return name;
+                return result;
             }
             set
             {
@@ -1108,13 +1108,13 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                String name = null;
+                String result = null;
                 XMLAttribute<String> _class = FindAttribute("class") as XMLAttribute<String>;
                 if (_class != null)
                 {
-                    name = _class.Value;
+                    result = _class.Value;
                 }
-                return name;
+                return result;
             }
             set
             {
@@ -1130,15 +1130,15 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                String name = null;
+                String result = null;
                 // Returns null when no content attribute exists. This also applies when content is
                 // stored under a type other than String.
                 XMLAttribute<String> _content = FindAttribute("content") as XMLAttribute<String>;
                 if (_content != null)
                 {
-                    name = _content.Value;
+                    result = _content.Value;
                 }
-                return name;
+                return result;
             }
             set
             {
@@ -1156,13 +1156,13 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                String name = null;
+                String result = null;
                 XMLAttribute<String> _dir = FindAttribute("dir") as XMLAttribute<String>;
                 if (_dir != null)
                 {
-                    name = _dir.Value;
+                    result = _dir.Value;
                 }
-                return name;
+                return result;
             }
             set
             {
@@ -1178,15 +1178,15 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                String name = null;
+                String result = null;
                 // The property is HttpEquiv, but the attribute name is the hyphenated
                 // "http-equiv". This lookup must keep the hyphen to find what the setter stores.
                 XMLAttribute<String> _http_equiv = FindAttribute("http-equiv") as XMLAttribute<String>;
                 if (_http_equiv != null)
                 {
-                    name = _http_equiv.Value;
+                    result = _http_equiv.Value;
                 }
-                return name;
+                return result;
             }
             set
             {
@@ -1204,14 +1204,14 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                String name = null;
+                String result = null;
                 // A missing id and an id of another attribute type both come back as null.
                 XMLAttribute<String> _id = FindAttribute("id") as XMLAttribute<String>;
                 if (_id != null)
                 {
-                    name = _id.Value;
+                    result = _id.Value;
                 }
-                return name;
+                return result;
             }
             set
             {
@@ -1229,17 +1229,15 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                // The local variable name holds the result of the lookup. It is not the
-                // attribute's name.
-                String name = null;
+                String result = null;
                 // Returns null when the meta name attribute is missing or stored with another
                 // type.
                 XMLAttribute<String> _name = FindAttribute("name") as XMLAttribute<String>;
                 if (_name != null)
                 {
-                    name = _name.Value;
+                    result = _name.Value;
                 }
-                return name;
+                return result;
             }
             set
             {
@@ -1257,13 +1255,13 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                String name = null;
+                String result = null;
                 XMLAttribute<String> _onblur = FindAttribute("onblur") as XMLAttribute<String>;
                 if (_onblur != null)
                 {
-                    name = _onblur.Value;
+                    result = _onblur.Value;
                 }
-                return name;
+                return result;
             }
             set
             {
@@ -1281,13 +1279,13 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                String name = null;
+                String result = null;
                 XMLAttribute<String> _onclick = FindAttribute("onclick") as XMLAttribute<String>;
                 if (_onclick != null)
                 {
-                    name = _onclick.Value;
+                    result = _onclick.Value;
                 }
-                return name;
+                return result;
             }
             set
             {
@@ -1303,13 +1301,13 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                String name = null;
+                String result = null;
                 XMLAttribute<String> _ondblclick = FindAttribute("ondblclick") as XMLAttribute<String>;
                 if (_ondblclick != null)
                 {
-                    name = _ondblclick.Value;
+                    result = _ondblclick.Value;
                 }
-                return name;
+                return result;
             }
             set
             {
@@ -1325,13 +1323,13 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                String name = null;
+                String result = null;
                 XMLAttribute<String> _onfocus = FindAttribute("onfocus") as XMLAttribute<String>;
                 if (_onfocus != null)
                 {
-                    name = _onfocus.Value;
+                    result = _onfocus.Value;
                 }
-                return name;
+                return result;
             }
             set
             {
@@ -1347,13 +1345,13 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                String name = null;
+                String result = null;
                 XMLAttribute<String> _onkeydown = FindAttribute("onkeydown") as XMLAttribute<String>;
                 if (_onkeydown != null)
                 {
-                    name = _onkeydown.Value;
+                    result = _onkeydown.Value;
                 }
-                return name;
+                return result;
             }
             set
             {
@@ -1369,13 +1367,13 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                String name = null;
+                String result = null;
                 XMLAttribute<String> _onkeypress = FindAttribute("onkeypress") as XMLAttribute<String>;
                 if (_onkeypress != null)
                 {
-                    name = _onkeypress.Value;
+                    result = _onkeypress.Value;
                 }
-                return name;
+                return result;
             }
             set
             {
@@ -1391,13 +1389,13 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                String name = null;
+                String result = null;
                 XMLAttribute<String> _onkeyup = FindAttribute("onkeyup") as XMLAttribute<String>;
                 if (_onkeyup != null)
                 {
-                    name = _onkeyup.Value;
+                    result = _onkeyup.Value;
                 }
-                return name;
+                return result;
             }
             set
             {
@@ -1413,13 +1411,13 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                String name = null;
+                String result = null;
                 XMLAttribute<String> _onmousedown = FindAttribute("onmousedown") as XMLAttribute<String>;
                 if (_onmousedown != null)
                 {
-                    name = _onmousedown.Value;
+                    result = _onmousedown.Value;
                 }
-                return name;
+                return result;
             }
             set
             {
@@ -1435,13 +1433,13 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                String name = null;
+                String result = null;
                 XMLAttribute<String> _onmousemove = FindAttribute("onmousemove") as XMLAttribute<String>;
                 if (_onmousemove != null)
                 {
-                    name = _onmousemove.Value;
+                    result = _onmousemove.Value;
                 }
-                return name;
+                return result;
             }
             set
             {
@@ -1457,13 +1455,13 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                String name = null;
+                String result = null;
                 XMLAttribute<String> _onmouseout = FindAttribute("onmouseout") as XMLAttribute<String>;
                 if (_onmouseout != null)
                 {
-                    name = _onmouseout.Value;
+                    result = _onmouseout.Value;
                 }
-                return name;
+                return result;
             }
             set
             {
@@ -1479,13 +1477,13 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                String name = null;
+                String result = null;
                 XMLAttribute<String> _onmouseover = FindAttribute("onmouseover") as XMLAttribute<String>;
                 if (_onmouseover != null)
                 {
-                    name = _onmouseover.Value;
+                    result = _onmouseover.Value;
                 }
-                return name;
+                return result;
             }
             set
             {
@@ -1501,13 +1499,13 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                String name = null;
+                String result = null;
                 XMLAttribute<String> _onmouseup = FindAttribute("onmouseup") as XMLAttribute<String>;
                 if (_onmouseup != null)
                 {
-                    name = _onmouseup.Value;
+                    result = _onmouseup.Value;
                 }
-                return name;
+                return result;
             }
             set
             {
@@ -1523,14 +1521,14 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                String name = null;
+                String result = null;
                 // Returns null when scheme is absent or stored under a type other than String.
                 XMLAttribute<String> _scheme = FindAttribute("scheme") as XMLAttribute<String>;
                 if (_scheme != null)
                 {
-                    name = _scheme.Value;
+                    result = _scheme.Value;
                 }
-                return name;
+                return result;
             }
             set
             {
@@ -1547,15 +1545,15 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                String name = null;
+                String result = null;
                 // The StyleItem property below shares the "style" name. When that property set the
                 // value, this cast to XMLAttribute<String> yields null, and null is returned.
                 XMLAttribute<String> _style = FindAttribute("style") as XMLAttribute<String>;
                 if (_style != null)
                 {
-                    name = _style.Value;
+                    result = _style.Value;
                 }
-                return name;
+                return result;
             }
             set
             {
@@ -1573,14 +1571,14 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                String name = null;
+                String result = null;
                 // The stored text is returned without conversion to a number.
                 XMLAttribute<String> _tabindex = FindAttribute("tabindex") as XMLAttribute<String>;
                 if (_tabindex != null)
                 {
-                    name = _tabindex.Value;
+                    result = _tabindex.Value;
                 }
-                return name;
+                return result;
             }
             set
             {
@@ -1597,13 +1595,13 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                String name = null;
+                String result = null;
                 XMLAttribute<String> _title = FindAttribute("title") as XMLAttribute<String>;
                 if (_title != null)
                 {
-                    name = _title.Value;
+                    result = _title.Value;
                 }
-                return name;
+                return result;
             }
             set
             {
@@ -1619,15 +1617,15 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                String name = null;
+                String result = null;
                 // Uses the exact prefixed key "xml:lang". The setter below must keep the same text
                 // for the value to round-trip.
                 XMLAttribute<String> _xml_lang = FindAttribute("xml:lang") as XMLAttribute<String>;
                 if (_xml_lang != null)
                 {
-                    name = _xml_lang.Value;
+                    result = _xml_lang.Value;
                 }
-                return name;
+                return result;
             }
             set
             {
@@ -1644,15 +1642,15 @@ namespace RENSAREN.Common.PXG.XHTML
         {
             get
             {
-                StyleItem name = null;
+                StyleItem result = null;
                 // A style set as text through Style is an XMLAttribute<String>, so this cast
                 // yields null and the getter returns null for it.
                 XMLAttribute<StyleItem> _style = FindAttribute("style") as XMLAttribute<StyleItem>;
                 if (_style != null)
                 {
-                    name = _style.Value;
+                    result = _style.Value;
                 }
-                return name;
+                return result;
             }
             set
             {
