@@ -118,10 +118,9 @@ namespace RENSAREN.Common.PXG {
         /// </summary>
         public static string ToXML(string input) {
             StringBuilder builder = new StringBuilder();
-            string source = input;
 
-            for(int i = 0; i < source.Length; i++) {
-                char c = source[i];
+            for(int i = 0; i < input.Length; i++) {
+                char c = input[i];
 
                 switch(c) {
                     case '<':

@@ -24,8 +24,7 @@ namespace RENSAREN.Common.PXG {
                         content.Add((IContent)item);
                     }
                     else {
-                        Data d = null;
-                        d = new Data(this);
+                        Data d = new Data(this);
                         d.RawValue = item;
                         content.Add(d);
                     }

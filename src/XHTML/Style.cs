@@ -53,8 +53,7 @@ namespace RENSAREN.Common.PXG.XHTML
 		/// <returns></returns>
 		public StyleItem AddCSSProperty(CSSPropertyName name, object value)
 		{
-			var csspro = new CSSProperty(name, value);
-			this.Add(csspro);
+			this.Add(new CSSProperty(name, value));
 			return this;
 		}
 
@@ -82,7 +81,7 @@ namespace RENSAREN.Common.PXG.XHTML
 	/// </summary>
 	public class CSSProperty
 	{
-		private const string NVDEL = ": ";
+		private const string NAME_VALUE_SEPARATOR = ": ";
 		private const string WF_COLOR_TYPE = "System.Drawing.Color";
 		private const string WPF_COLOR_TYPE = "System.Windows.Media.Color";
 
@@ -122,15 +121,15 @@ namespace RENSAREN.Common.PXG.XHTML
 			// A null Value is replaced with an empty string, so the output becomes "name: " rather
 			// than falling back to "black".
 			var dval = Value ?? string.Empty;
-			sb.Append(this.Name.GetDescription()).Append(NVDEL).Append(this.DecodeAndConvert(dval));
+			sb.Append(this.Name.GetDescription()).Append(NAME_VALUE_SEPARATOR).Append(this.DecodeAndConvert(dval));
 			return sb.ToString();
 		}
 
 		private string DecodeAndConvert(object input)
 		{
-			System.String returnStr = "black";
-			System.String classType = null;
-			System.Type type = null;
+			string returnStr = "black";
+			string classType = null;
+			Type type = null;
 			byte a = 0;
 			byte r = 0;
 			byte g = 0;

@@ -22,7 +22,7 @@ namespace RENSAREN.Common.PXG.XPath
         /// Each of these characters is split off as its own section for the tokenizer to combine,
         /// e.g. two '.' sections become '..'.
         /// </summary>
-        private static readonly char[] sepsym = new char[]{
+        private static readonly char[] separateSymbols = new char[]{
             '@',
             '[',
             ']',
@@ -46,7 +46,7 @@ namespace RENSAREN.Common.PXG.XPath
             this.UseCLikeComment = false;
             this.UseLineComment = false;
 
-            foreach (char symbol in XPathPreLexer.sepsym)
+            foreach (char symbol in XPathPreLexer.separateSymbols)
             {
                 this.SeparateSymbols.Add(symbol);
             }
