@@ -413,12 +413,12 @@ namespace RENSAREN.Common.PXG
         /// <summary>
         /// Check target element or attribute for a specific value (by comparison).
         /// </summary>
-        /// <param name="one">The XMLUnit to check.</param>
+        /// <param name="candidate">The XMLUnit to check.</param>
         /// <param name="unit">The unit target token.</param>
         /// <param name="op">The operation token.</param>
         /// <param name="data">The data value token to look for.</param>
         /// <returns>True if match found, else false.</returns>
-        private bool UnitMatch(XMLUnit one, Token unit, Token op, Token data)
+        private bool UnitMatch(XMLUnit candidate, Token unit, Token op, Token data)
         {
             bool match = false;
             string name = string.Empty;
@@ -433,7 +433,7 @@ namespace RENSAREN.Common.PXG
                 // The token content keeps the leading '@' added by the tokenizer, so one character
                 // is cut to get the attribute name.
                 name = unit.Content.Substring(1);
-                attribute = one.FindAttribute(name);
+                attribute = candidate.FindAttribute(name);
 
                 // A missing attribute or child leaves both values empty and matches no
                 // comparison, as in XPath.
@@ -449,7 +449,7 @@ namespace RENSAREN.Common.PXG
             else if (unit.TokenType == TokenType.ElementIdentifier)
             {
                 name = unit.Content;
-                subUnit = one.FindXMLUnit(name);
+                subUnit = candidate.FindXMLUnit(name);
 
                 if (subUnit != null)
                 {
